@@ -1,0 +1,138 @@
+using EmbeddedText;
+using Startup;
+using System;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace DialectMaker;
+
+public partial class FormJobDetails : Form
+{
+    public JobInfo CurrentJob;
+
+    public string JobTitle;
+
+    public string JobCode;
+
+    private int tally;
+
+    private int interval = 10;
+
+    #region 加载窗口构造函数负责初始化窗口
+
+    public FormJobDetails()
+    {
+        InitializeComponent();
+    }
+
+    #endregion
+
+    #region 窗口加载函数负责窗口的各种数据加载
+
+    private async void FormJobDetails_Load(object sender, EventArgs e)
+    {
+        investScaling();
+        await investConfigures();
+        // Polling starts only after the first load has finished.
+        timerUpdateJob.Enabled = true;
+    }
+
+    #endregion
+
+    #region 方法负责直接调用本地和网络接口
+
+    private async Task investConfigures()
+    {
+        if (CurrentJob == null)
+        {
+            return;
+        }
+        string code = CurrentJob.de;
+        // The reload replaces CurrentJob with whatever the store returns for the same code. If
+        // that is null, later reloads, copy and share all return early.
+        CurrentJob = await JobRepository.ks().kw(code);
+        investShowJob();
+    }
+
+    private void investProgress(double value)
+    {
+        // The progress value may arrive from a non-UI thread, so the call is marshalled to the UI
+        // thread before the bar is touched.
+        if (InvokeRequired)
+        {
+            Invoke(new Action<double>(investProgress), value);
+            return;
+        }
+        pgbJobProgress.Value = (int)value;
+    }
+
+    #endregion
+
+    #region 方法负责处理各种事件消息
+
+    private async void buttonRevert_Click(object sender, EventArgs e)
+    {
+        // The button stays disabled while the reload is awaited, so repeated clicks cannot start
+        // overlapping reloads.
+        buttonReverted.Enabled = false;
+        await investConfigures();
+        buttonReverted.Enabled = true;
+    }
+
+    private async void buttonCopy_Click(object sender, EventArgs e)
+    {
+        if (CurrentJob == null)
+        {
+            return;
+        }
+        string value = await investAudioPath(CurrentJob.de);
+        if (value == null)
+        {
+            return;
+        }
+        new FormAudioEditor
+        {
+            AudioFilePath = value
+        }.ShowDialog();
+    }
+
+    private void buttonFocus_Click(object sender, EventArgs e)
+    {
+        if (CurrentJob == null)
+        {
+            return;
+        }
+        string peerCode = CurrentJob.dr;
+        if (peerCode == StringPool.GetString2())
+        {
+            return;
+        }
+        new FormShareMusic
+        {
+            ShareCode = peerCode
+        }.ShowDialog();
+    }
+
+    /// <summary>
+    /// Each tick first counts toward a limit; with the 60000 ms interval and interval = 10, the
+    /// eleventh tick stops the timer and resets tally, so polling lasts about eleven minutes. That
+    /// final tick still reloads.
+    /// </summary>
+    private async void timerUpdateJob_Tick(object sender, EventArgs e)
+    {
+        tally++;
+        if (tally > interval)
+        {
+            timerUpdateJob.Enabled = false;
+            tally = 0;
+        }
+        await investConfigures();
+    }
+
+    private void FormJobDetails_DpiChanged(object sender, DpiChangedEventArgs e)
+    {
+        investScaling();
+    }
+
+    #endregion
+}
