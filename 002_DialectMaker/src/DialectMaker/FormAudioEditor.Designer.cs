@@ -380,7 +380,9 @@ partial class FormAudioEditor
         Name = "FormAudioEditor";
         FormClosed += FormAudioEditor_FormClosed;
         Load += FormAudioEditor_Load;
+#if !MONO
         DpiChanged += FormAudioEditor_DpiChanged;
+#endif
         menuStrip.ResumeLayout(false);
         menuStrip.PerformLayout();
         groupBoxNavigation.ResumeLayout(false);

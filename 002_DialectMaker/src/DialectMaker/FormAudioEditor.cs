@@ -173,6 +173,16 @@ public partial class FormAudioEditor : Form
         textBoxMinimalSeconds.Text = minimalSeconds.ToString(Config.DecimalFormat);
     }
 
+    /// <summary>
+    /// Shows the editor's selection, blank position and minimal duration in the text boxes.
+    /// </summary>
+    private void UpdateControls()
+    {
+        GTAudioEditor_Selection_Changed(gtAudioEditor, EventArgs.Empty);
+        GTAudioEditor_BlankPosition_Changed(gtAudioEditor, EventArgs.Empty);
+        GTAudioEditor_MinimalDuration_Changed(gtAudioEditor, EventArgs.Empty);
+    }
+
     private void ToolStripMenuItemClose_Click(object? sender, EventArgs e)
     {
         this.Close();

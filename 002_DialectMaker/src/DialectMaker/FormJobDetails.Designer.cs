@@ -254,7 +254,9 @@ partial class FormJobDetails
         MinimizeBox = false;
         Name = StringPool.GetString220();
         Load += FormJobDetails_Load;
+#if !MONO
         DpiChanged += FormJobDetails_DpiChanged;
+#endif
         grpJobInfo.ResumeLayout(false);
         grpJobInfo.PerformLayout();
         statusStrip.ResumeLayout(false);

@@ -54,6 +54,43 @@ public partial class FormJobDetails : Form
         investShowJob();
     }
 
+    /// <summary>
+    /// The four buttons take their icons from imageList1, imageList3 or imageList2 (16, 24, 32
+    /// pixels) by the screen's scale.
+    /// </summary>
+    private void investScaling()
+    {
+        int scale = AppState.DpiScale(this);
+        ImageList images = scale == 1 ? imageList1 : scale == 2 ? imageList3 : imageList2;
+        buttonCopy.ImageList = images;
+        buttonPause.ImageList = images;
+        buttonFocus.ImageList = images;
+        buttonEdit.ImageList = images;
+    }
+
+    private void investShowJob()
+    {
+        Text = JobTitle;
+        if (CurrentJob == null)
+        {
+            return;
+        }
+        CurrentJob.du = FormMain.GetStateText(CurrentJob.dn);
+        tbxJob1.Text = CurrentJob.de;
+        tbxJob2.Text = CurrentJob.Text;
+        tbxJob3.Text = CurrentJob.dr;
+        labJob5.Text = CurrentJob.VoiceName;
+        labJob6.Text = CurrentJob.du;
+        labJob7.Text = DateTimeOffset.FromUnixTimeSeconds(CurrentJob.df).LocalDateTime.ToString();
+        labJob8.Text = CurrentJob.Duration.ToString(Config.DecimalFormat);
+        labStatus.Text = CurrentJob.du;
+    }
+
+    private Task<string> investAudioPath(string code)
+    {
+        return JobRepository.ks().DownloadAudio(code, investProgress);
+    }
+
     private void investProgress(double value)
     {
         // The progress value may arrive from a non-UI thread, so the call is marshalled to the UI
@@ -94,6 +131,28 @@ public partial class FormJobDetails : Form
         {
             AudioFilePath = value
         }.ShowDialog();
+    }
+
+    /// <summary>
+    /// Pauses the automatic update, or resumes it.
+    /// </summary>
+    private void buttonPause_Click(object sender, EventArgs e)
+    {
+        timerUpdateJob.Enabled = !timerUpdateJob.Enabled;
+        buttonPause.Text = AppState.ja().jd(timerUpdateJob.Enabled ? StringPool.GetString623() : StringPool.GetString624());
+    }
+
+    private async void buttonEdit_Click(object sender, EventArgs e)
+    {
+        if (CurrentJob == null)
+        {
+            return;
+        }
+        string audioPath = await investAudioPath(CurrentJob.de);
+        if (audioPath != null)
+        {
+            FormMain.SaveAudio(CurrentJob, audioPath, saveFileDialog);
+        }
     }
 
     private void buttonFocus_Click(object sender, EventArgs e)

@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using EmbeddedText;
+using MenuTextResources;
 using Startup;
 
 namespace DialectMaker
@@ -124,6 +127,250 @@ namespace DialectMaker
         private ToolStripMenuItem menuItemAudioEditor;
         private ToolStripMenuItem menuItemMore02;
         private ToolStripSeparator menuSeparatorMore1;
+        private List<MemberEntry> menuTextItems;
+        private int runState;
+
+
+        public FormMain()
+        {
+            InitializeComponent();
+            firstPaint = true;
+            jobs = new List<JobInfo>();
+            menuTextItems = new List<MemberEntry>();
+            maxRetries = 3;
+            startupToken = Guid.NewGuid().ToString();
+        }
+
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            ApplyDpiScale();
+            ApplyMenuTexts();
+            UpdateAccountInfo();
+            UpdateLimitLabel();
+            SetBusy(false);
+            textBoxInput_TextChanged(textBoxInput, EventArgs.Empty);
+            RefreshList();
+        }
+
+
+        private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            timerRefresh.Enabled = false;
+        }
+
+
+        private void ApplyDpiScale()
+        {
+            int scale = AppState.DpiScale(this);
+            ApplyIconScale(scale);
+            ApplyToolbarScale(scale);
+        }
+
+
+        private void ApplyItemImages(ImageList images)
+        {
+            listViewJobs.SmallImageList = images;
+        }
+
+
+        /// <summary>
+        /// Reloads the dialect voices and fills the dialect list with them, the first one chosen.
+        /// </summary>
+        private async void RefreshList()
+        {
+            await LoadUserJobs();
+            comboBoxDialect.Items.Clear();
+            foreach (MemberEntry voice in menuTextItems)
+            {
+                comboBoxDialect.Items.Add(voice.Name);
+            }
+
+            if (comboBoxDialect.Items.Count > 0)
+            {
+                comboBoxDialect.SelectedIndex = 0;
+            }
+        }
+
+
+        /// <summary>
+        /// Reloads the jobs and shows them in the same order. The running state ends once no job is
+        /// waiting or converting any more.
+        /// </summary>
+        private async Task Poll()
+        {
+            await ReloadJobs();
+            listViewJobs.Items.Clear();
+            foreach (JobInfo job in jobs)
+            {
+                string created = DateTimeOffset.FromUnixTimeSeconds(job.df).LocalDateTime.ToString();
+                listViewJobs.Items.Add(new ListViewItem(new[] { job.de, job.VoiceName, job.du, created }, job.dn));
+            }
+
+            if (!jobs.Exists(job => job.dp == JobState.Waiting || job.dp == JobState.Converting))
+            {
+                SetBusy(false);
+            }
+        }
+
+
+        private void SetBusy(bool running)
+        {
+            runState = running ? StateRunning : StateIdle;
+            UpdateRunningState(running, false);
+            timerRefresh.Enabled = running;
+        }
+
+
+        /// <summary>
+        /// Start and Stop both come here: while running it stops waiting; else it submits the text
+        /// with the chosen voice and waits for the jobs.
+        /// </summary>
+        private async void ReloadData()
+        {
+            if (runState == StateRunning)
+            {
+                SetBusy(false);
+                return;
+            }
+
+            (bool accepted, string message) = CheckTextLength();
+            if (!accepted)
+            {
+                AppState.ja().jk(message);
+                return;
+            }
+
+            currentText = textBoxInput.Text;
+            MemberEntry voice = menuTextItems.ElementAtOrDefault(comboBoxDialect.SelectedIndex);
+            if (!await JobRepository.ks().AddJob(currentText, voice?.__nabfbd10daf8965c8860b3582 ?? 0))
+            {
+                return;
+            }
+
+            SetBusy(true);
+            await Poll();
+        }
+
+
+        internal static string GetStateText(int code)
+        {
+            switch (code)
+            {
+                case 0:
+                    return AppState.ja().jd(StringPool.GetString616());
+                case 1:
+                    return AppState.ja().jd(StringPool.GetString617());
+                case 2:
+                    return AppState.ja().jd(StringPool.GetString618());
+                case 5:
+                    return AppState.ja().jd(StringPool.GetString619());
+                default:
+                    return AppState.ja().jd(StringPool.GetString620());
+            }
+        }
+
+
+        private Task<string> ReadTextAsync(string code)
+        {
+            return JobRepository.ks().DownloadAudio(code, SetProgress);
+        }
+
+
+        /// <summary>
+        /// Saves a job's downloaded audio where the user chooses, unless it is longer than the level
+        /// allows.
+        /// </summary>
+        internal static void SaveAudio(JobInfo job, string audioPath, SaveFileDialog dialog)
+        {
+            (bool accepted, string message) = CheckDuration(job.Duration);
+            if (!accepted)
+            {
+                AppState.ja().jk(message);
+                return;
+            }
+
+            dialog.FileName = job.de + Path.GetExtension(audioPath);
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                File.Copy(audioPath, dialog.FileName, true);
+            }
+        }
+
+
+        private void buttonOpen_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                textBoxInput.Text = File.ReadAllText(openFileDialog.FileName);
+            }
+        }
+
+
+        /// <summary>
+        /// No menu without a selected job; the audio items only for a finished job, Share only with a
+        /// share code.
+        /// </summary>
+        private void contextMenuJobs_Opening(object sender, CancelEventArgs e)
+        {
+            if (listViewJobs.SelectedItems.Count <= 0 || listViewJobs.SelectedItems[0].Index >= jobs.Count)
+            {
+                e.Cancel = true;
+                return;
+            }
+
+            JobInfo job = jobs[listViewJobs.SelectedItems[0].Index];
+            menuItemExport.Enabled = job.dp == JobState.ef;
+            menuItemEditAudio.Enabled = job.dp == JobState.ef;
+            menuItemShare.Enabled = job.dr != StringPool.GetString2();
+        }
+
+
+        private async void menuItemExport_Click(object sender, EventArgs e)
+        {
+            if (listViewJobs.SelectedItems.Count <= 0 || listViewJobs.SelectedItems[0].Index >= jobs.Count)
+            {
+                return;
+            }
+
+            JobInfo job = jobs[listViewJobs.SelectedItems[0].Index];
+            string audioPath = await ReadTextAsync(job.de);
+            if (audioPath != null)
+            {
+                SaveAudio(job, audioPath, saveFileDialog);
+            }
+        }
+
+
+        private void menuItemImport_Click(object sender, EventArgs e)
+        {
+            if (listViewJobs.SelectedItems.Count <= 0 || listViewJobs.SelectedItems[0].Index >= jobs.Count)
+            {
+                return;
+            }
+
+            JobInfo job = jobs[listViewJobs.SelectedItems[0].Index];
+            textBoxInput.Text = job.Text;
+            comboBoxDialect.SelectedIndex = menuTextItems.FindIndex(voice => voice.__nabfbd10daf8965c8860b3582 == job.VoiceId);
+        }
+
+
+        private async void toolButtonExtra_Click(object sender, EventArgs e)
+        {
+            await Poll();
+        }
+
+
+        private async void menuItemView1_Click(object sender, EventArgs e)
+        {
+            await Poll();
+        }
+
+
+        private void ShowExtraFunction()
+        {
+            new FormAudioEditor() { AudioFilePath = null }.ShowDialog();
+        }
 
 
         private void ApplyMenuTexts()
@@ -547,7 +794,7 @@ namespace DialectMaker
         /// Works like CheckTextLength but on duration. Levels gq, gs and gt use limits ge, gf and
         /// gg. A duration equal to the limit is accepted.
         /// </summary>
-        private Tuple<bool, string> CheckDuration(double duration)
+        internal static Tuple<bool, string> CheckDuration(double duration)
         {
             int memberType = AppState.ja().__n014b6e6a7d4328650a0672b7();
             int level = JobService.jz().ka(memberType);
@@ -1812,7 +2059,9 @@ namespace DialectMaker
             Name = StringPool.GetString406();
             FormClosing += new FormClosingEventHandler(FormMain_FormClosing);
             Load += new EventHandler(FormMain_Load);
+#if !MONO
             DpiChanged += new DpiChangedEventHandler(FormMain_DpiChanged);
+#endif
             Paint += new PaintEventHandler(FormMain_Paint);
             panelInput.ResumeLayout(false);
             panelInput.PerformLayout();

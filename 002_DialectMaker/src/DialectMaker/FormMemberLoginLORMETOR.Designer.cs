@@ -230,7 +230,9 @@ namespace DialectMaker
             this.MinimizeBox = false;
             this.Name = StringPool.GetString451();
             this.Load += new System.EventHandler(this.FormMemberLogin_Load);
+#if !MONO
             this.DpiChanged += new System.Windows.Forms.DpiChangedEventHandler(this.FormMemberLogin_DpiChanged);
+#endif
             this.tabControl.ResumeLayout(false);
             this.tabPageAccount.ResumeLayout(false);
             this.tabPageAccount.PerformLayout();

@@ -20,6 +20,26 @@ namespace DialectMaker
             SetFieldStatus();
         }
         /// <summary>
+        /// The logo comes from imageList1, imageList2 or imageList3 by the screen's scale.
+        /// </summary>
+        private void SetFieldStatus()
+        {
+            int scale = AppState.DpiScale(this);
+            ImageList images = scale == 1 ? imageList1 : scale == 2 ? imageList2 : imageList3;
+            pictureBoxLogo.Image = images.Images[0];
+        }
+
+        private void LinkLabelAccountReg_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            tabControl.SelectedTab = tabPageRegister;
+        }
+
+        private void LinkLabelGetPassword_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AppState.ja().OpenLostPasswordPage();
+        }
+
+        /// <summary>
         /// 选项卡变更事件
         /// </summary>
         /// <param name="sender"></param>

@@ -17,7 +17,7 @@ namespace DialectMaker
 			{
 				if (global::DialectMaker.ResourceGTWinFormStrings_LORMETOR.resourceMan == null)
 				{
-					global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager("VoiceChanger.ResourceGTWinFormStrings_LORMETOR", typeof(global::DialectMaker.ResourceGTWinFormStrings_LORMETOR).Assembly);
+					global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager("DialectMaker.ResourceGTWinFormStrings_LORMETOR", typeof(global::DialectMaker.ResourceGTWinFormStrings_LORMETOR).Assembly);
 					global::DialectMaker.ResourceGTWinFormStrings_LORMETOR.resourceMan = resourceManager;
 				}
 				return global::DialectMaker.ResourceGTWinFormStrings_LORMETOR.resourceMan;

@@ -17,7 +17,7 @@ namespace DialectMaker
 			{
 				if (global::DialectMaker.ResourceGTWinFormStrings_ZGZ.resourceMan == null)
 				{
-					global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager("VoiceChanger.ResourceGTWinFormStrings_ZGZ", typeof(global::DialectMaker.ResourceGTWinFormStrings_ZGZ).Assembly);
+					global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager("DialectMaker.ResourceGTWinFormStrings_ZGZ", typeof(global::DialectMaker.ResourceGTWinFormStrings_ZGZ).Assembly);
 					global::DialectMaker.ResourceGTWinFormStrings_ZGZ.resourceMan = resourceManager;
 				}
 				return global::DialectMaker.ResourceGTWinFormStrings_ZGZ.resourceMan;

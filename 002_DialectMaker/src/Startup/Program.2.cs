@@ -9,6 +9,8 @@ internal static class ApplicationSetup
         Application.EnableVisualStyles();
         // Throws if called after the first window has been created.
         Application.SetCompatibleTextRenderingDefault(defaultValue: false);
+#if NETCOREAPP
         Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
     }
 }

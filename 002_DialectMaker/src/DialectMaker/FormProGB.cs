@@ -1,0 +1,35 @@
+using System;
+using System.Windows.Forms;
+using EmbeddedText;
+using Startup;
+
+namespace DialectMaker;
+
+/// <summary>
+/// The upgrade dialog: tells what the paid levels allow and opens the order page for the
+/// signed-in user. It grants nothing itself.
+/// </summary>
+public partial class FormProGB : Form
+{
+        public FormProGB()
+        {
+            InitializeComponent();
+        }
+
+        private void FormProGB_Load(object sender, EventArgs e)
+        {
+            string format = AppState.ja().jd(StringPool.GetString625());
+            this.labelTitle.Text = string.Format(format, AppState.ja().jj(AppState.gs), AppState.gc, AppState.gf, AppState.ja().jj(AppState.gt), AppState.gd, AppState.gg);
+        }
+
+        private void buttonBuy_Click(object sender, EventArgs e)
+        {
+            AppState.ja().OpenOrderPage(JobRepository.ks().__n6754f903db2cbd6d16f962a7().__nabfbd10daf8965c8860b3582);
+            base.Close();
+        }
+
+        private void button_Cancel_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+}
