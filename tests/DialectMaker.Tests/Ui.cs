@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using EmbeddedText;
@@ -58,11 +59,22 @@ internal static class Ui
         }
     }
 
+    /// <summary>
+    /// An exception that a handler of the program threw while messages were pumped.
+    /// </summary>
+    public static Exception Thrown;
+
     public static void WaitFor(Func<bool> condition, double seconds = 30)
     {
         Stopwatch watch = Stopwatch.StartNew();
         while (!condition())
         {
+            if (Thrown != null)
+            {
+                Exception thrown = Thrown;
+                Thrown = null;
+                ExceptionDispatchInfo.Capture(thrown).Throw();
+            }
             if (watch.Elapsed.TotalSeconds > seconds)
             {
                 throw new TimeoutException();
@@ -86,21 +98,38 @@ internal static class Ui
     {
         List<Form> before = Application.OpenForms.Cast<Form>().ToList();
         bool answered = false;
-        Timer timer = new Timer { Interval = 50 };
+        ExceptionDispatchInfo failure = null;
+        Form seen = null;
+        Timer timer = new Timer { Interval = 100 };
         timer.Tick += (sender, e) =>
         {
+            // A dialog is answered at the tick after the one that first sees it, once it has shown.
             Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible && !before.Contains(form));
-            if (dialog != null && !answered)
+            if (dialog != seen)
+            {
+                seen = dialog;
+            }
+            else if (dialog != null && !answered)
             {
                 answered = true;
                 timer.Stop();
-                answer(dialog);
+                try
+                {
+                    answer(dialog);
+                }
+                catch (Exception exception)
+                {
+                    // A failed answer closes what it left open, so that the test fails and does not hang.
+                    failure = ExceptionDispatchInfo.Capture(exception);
+                    Application.OpenForms.Cast<Form>().Except(before).ToList().ForEach(form => form.Close());
+                }
             }
         };
         timer.Start();
         trigger();
         WaitFor(() => answered);
         timer.Dispose();
+        failure?.Throw();
     }
 
     /// <summary>
@@ -179,6 +208,7 @@ internal static class Server
         Environment.SetEnvironmentVariable("XDG_OPEN_LOG", Pages);
         Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs", "bin") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
         Console.SetOut(TextWriter.Synchronized(output));
+        Application.ThreadException += (sender, e) => Ui.Thrown = e.Exception;
         JobServer.Program.Start(new Uri(ConfigurationManager.AppSettings["ServerAddress"]).Port);
     }
 
