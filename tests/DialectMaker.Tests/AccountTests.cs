@@ -41,7 +41,7 @@ public class AccountTests
     }
 
     [Fact]
-    public void RefusedOrEmptySignInKeepsTheDialogOpen()
+    public void RefusedOrEmptySignInKeepsTheDialogOpenAndTheLostPasswordLinkOpensItsPage()
     {
         FormMemberLoginLORMETOR login = new FormMemberLoginLORMETOR();
         Ui.Answer(() => login.ShowDialog(), dialog =>
@@ -57,6 +57,8 @@ public class AccountTests
             Ui.WaitFor(() => true);
             Assert.True(dialog.Visible);
             Assert.Equal("13000000000", user.Text);
+            Ui.Call(dialog, "LinkLabelGetPassword_LinkClicked", null, null);
+            Assert.Equal("http://127.0.0.1:18090/pages/lost-password.html", Server.OpenedPages(1).Single());
             dialog.Close();
         });
         Assert.False(JobRepository.ks().__nc5cb5352b02412a2fb74f71c());

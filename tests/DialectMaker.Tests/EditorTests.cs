@@ -16,7 +16,7 @@ public class EditorTests
 
     private static string Speak(string text)
     {
-        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".wav");
+        string path = Ui.NewFile(".wav");
         Process.Start(new ProcessStartInfo("espeak-ng", "-v cmn -w " + path + " " + text) { UseShellExecute = false }).WaitForExit();
         return path;
     }
@@ -80,10 +80,10 @@ public class EditorTests
         {
             FormAudioEditor editor = (FormAudioEditor)form;
             OpenFileDialog dialog = Ui.Get<OpenFileDialog>(editor, "openFileDialog");
-            Ui.Answer(() => Ui.Click(editor, "buttonOpen"), Ui.Choose(dialog, Short));
+            Ui.ChooseFile(() => Ui.Click(editor, "buttonOpen"), dialog, Short);
             string shortMinimal = Box(editor, "textBoxMinimalSeconds");
             Assert.NotEqual("0.000", shortMinimal);
-            Ui.Answer(() => Ui.Click(editor, "toolStripMenuItemOpenMusic"), Ui.Choose(dialog, Long));
+            Ui.ChooseFile(() => Ui.Click(editor, "toolStripMenuItemOpenMusic"), dialog, Long);
             Assert.True(double.Parse(Box(editor, "textBoxMinimalSeconds")) > double.Parse(shortMinimal));
             editor.Close();
         });
@@ -138,14 +138,12 @@ public class EditorTests
             SaveFileDialog dialog = Ui.Get<SaveFileDialog>(editor, "saveFileDialog");
             foreach (string command in new[] { "buttonSave", "toolStripMenuItemOpenVocal" })
             {
-                string saved = Path.GetTempFileName();
-                File.Delete(saved);
-                Ui.Answer(() => Ui.Click(editor, command), Ui.Choose(dialog, saved));
+                string saved = Ui.NewFile(".wav");
+                Ui.ChooseFile(() => Ui.Click(editor, command), dialog, saved);
                 Assert.Equal(source.Skip(rate / 2).Take(rate / 2), Samples(saved));
             }
-            string cancelled = Path.GetTempFileName();
-            File.Delete(cancelled);
-            Ui.Answer(() => Ui.Click(editor, "buttonSave"), Ui.Choose(dialog, null));
+            string cancelled = Ui.NewFile(".wav");
+            Ui.ChooseFile(() => Ui.Click(editor, "buttonSave"), dialog, null);
             Assert.False(File.Exists(cancelled));
         });
     }
@@ -176,16 +174,15 @@ public class EditorTests
             Assert.Equal(((source.Length - rate / 2) / (double)rate).ToString("0.000"), Box(editor, "textBoxVocalEnd"));
 
             Select(editor, "0.1", "0.2");
-            Ui.Answer(() => Ui.Click(editor, "toolStripMenuItemImport"), Ui.Choose(Ui.Get<OpenFileDialog>(editor, "openFileDialog"), Long));
+            Ui.ChooseFile(() => Ui.Click(editor, "toolStripMenuItemImport"), Ui.Get<OpenFileDialog>(editor, "openFileDialog"), Long);
             Ui.Click(editor, "toolStripMenuItemSelectAll");
             Assert.Equal(((source.Length - rate / 2 + longFrames) / (double)rate).ToString("0.000"), Box(editor, "textBoxVocalEnd"));
 
             Select(editor, "0.2", "0.4");
             Ui.Get<TextBox>(editor, "textBoxBlankSeconds").Text = "0.3";
             Ui.Click(editor, "toolStripMenuItemMark");
-            string saved = Path.GetTempFileName();
-            File.Delete(saved);
-            Ui.Answer(() => Ui.Click(editor, "buttonSave"), Ui.Choose(Ui.Get<SaveFileDialog>(editor, "saveFileDialog"), saved));
+            string saved = Ui.NewFile(".wav");
+            Ui.ChooseFile(() => Ui.Click(editor, "buttonSave"), Ui.Get<SaveFileDialog>(editor, "saveFileDialog"), saved);
             short[] marked = Samples(saved);
             Assert.Contains(marked.Take(marked.Length / 2), sample => sample != 0);
             Assert.All(marked.Skip(marked.Length / 2), sample => Assert.Equal(0, sample));

@@ -22,12 +22,6 @@ public class JobTests
         list.Items.Cast<ListViewItem>().Single(item => item.Text == job.de).Selected = true;
     }
 
-    private static string TempFile(string name)
-    {
-        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + name);
-        return path;
-    }
-
     [Fact]
     public void DialectListFillsAtStartAndRefreshReloadsIt()
     {
@@ -43,10 +37,10 @@ public class JobTests
     [Fact]
     public void AnOpenedTextFileFillsTheInput()
     {
-        string path = TempFile(".txt");
+        string path = Ui.NewFile(".txt");
         File.WriteAllText(path, "你好世界");
         FormMain main = Ui.OpenMain();
-        Ui.Answer(() => Ui.Click(main, "buttonOpen"), Ui.Choose(Ui.Get<OpenFileDialog>(main, "openFileDialog"), path));
+        Ui.ChooseFile(() => Ui.Click(main, "buttonOpen"), Ui.Get<OpenFileDialog>(main, "openFileDialog"), path);
         Assert.Equal("你好世界", Ui.Get<TextBox>(main, "textBoxInput").Text);
         Assert.Equal("Free: 4 of 300 characters", Ui.Get<Label>(main, "labelTextLength").Text);
         main.Close();
@@ -112,7 +106,7 @@ public class JobTests
     public void JobDetailsShowReloadPauseOpenShareAndSave()
     {
         JobInfo job = Server.FinishedJob("你好世界", 2);
-        string saved = TempFile(".wav");
+        string saved = Ui.NewFile(".wav");
         FormMain main = Ui.OpenMain();
         SelectJob(main, job);
         Ui.Answer(() => Ui.Click(main, "menuItemDetails"), details =>
@@ -142,7 +136,7 @@ public class JobTests
                 Assert.Contains(job.dr.Substring(0, 11), Ui.Get<TextBox>(share, "txtContent").Text);
                 share.Close();
             });
-            Ui.Answer(() => Ui.Click(details, "buttonEdit"), Ui.Choose(Ui.Get<SaveFileDialog>(details, "saveFileDialog"), saved));
+            Ui.ChooseFile(() => Ui.Click(details, "buttonEdit"), Ui.Get<SaveFileDialog>(details, "saveFileDialog"), saved);
             details.Close();
         });
         Assert.Equal("RIFF", new string(File.ReadAllBytes(saved).Take(4).Select(b => (char)b).ToArray()));
@@ -153,10 +147,10 @@ public class JobTests
     public void ExportSavesTheAudioUnlessItIsLongerThanTheLevelAllows()
     {
         JobInfo job = Server.FinishedJob("你好世界", 1);
-        string saved = TempFile(".wav");
+        string saved = Ui.NewFile(".wav");
         FormMain main = Ui.OpenMain();
         SelectJob(main, job);
-        Ui.Answer(() => Ui.Click(main, "menuItemExport"), Ui.Choose(Ui.Get<SaveFileDialog>(main, "saveFileDialog"), saved));
+        Ui.ChooseFile(() => Ui.Click(main, "menuItemExport"), Ui.Get<SaveFileDialog>(main, "saveFileDialog"), saved);
         Assert.Equal(Ui.Await(Task.Run(() => new System.Net.WebClient().DownloadData($"http://127.0.0.1:18090/output/{job.de}.wav"))), File.ReadAllBytes(saved));
 
         JobInfo longJob = Server.FinishedJob(LongHakka, 3);

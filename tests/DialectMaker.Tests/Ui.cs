@@ -147,11 +147,14 @@ internal static class Ui
     }
 
     /// <summary>
-    /// An answer to a file dialog: choose the path, or cancel when it is null.
+    /// Runs trigger and answers the file dialog it opens with the path, or cancels it when the path
+    /// is null. The dialog starts in the tests' own folder: in a folder with images, Mono's dialog
+    /// may deadlock with its thumbnail thread when it is answered at once.
     /// </summary>
-    public static Action<Form> Choose(FileDialog dialog, string path)
+    public static void ChooseFile(Action trigger, FileDialog dialog, string path)
     {
-        return form =>
+        dialog.InitialDirectory = Server.Folder;
+        Answer(trigger, form =>
         {
             if (path == null)
             {
@@ -160,7 +163,15 @@ internal static class Ui
             }
             Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
             Get<Button>(dialog, "openSaveButton").PerformClick();
-        };
+        });
+    }
+
+    /// <summary>
+    /// A path for a new file in the tests' own folder.
+    /// </summary>
+    public static string NewFile(string extension)
+    {
+        return Path.Combine(Server.Folder, Guid.NewGuid().ToString("N") + extension);
     }
 
     /// <summary>
@@ -201,10 +212,12 @@ internal static class Server
 
     public static readonly string Pages = Path.Combine(Path.GetTempPath(), "dialectmaker-pages-" + Process.GetCurrentProcess().Id + ".log");
 
+    public static readonly string Folder = Path.Combine(Path.GetTempPath(), "dialectmaker-tests-" + Process.GetCurrentProcess().Id);
+
     static Server()
     {
-        string home = Path.Combine(Path.GetTempPath(), "dialectmaker-tests-" + Process.GetCurrentProcess().Id);
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+        Directory.CreateDirectory(Folder);
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Folder);
         Environment.SetEnvironmentVariable("XDG_OPEN_LOG", Pages);
         Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs", "bin") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
         Console.SetOut(TextWriter.Synchronized(output));

@@ -81,7 +81,7 @@ public partial class FormJobDetails : Form
         tbxJob3.Text = CurrentJob.dr;
         labJob5.Text = CurrentJob.VoiceName;
         labJob6.Text = CurrentJob.du;
-        labJob7.Text = DateTimeOffset.FromUnixTimeSeconds(CurrentJob.df).LocalDateTime.ToString();
+        labJob7.Text = CurrentJob.Created.ToString();
         labJob8.Text = CurrentJob.Duration.ToString(Config.DecimalFormat);
         labStatus.Text = CurrentJob.du;
     }

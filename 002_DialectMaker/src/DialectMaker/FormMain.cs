@@ -203,8 +203,7 @@ namespace DialectMaker
             listViewJobs.Items.Clear();
             foreach (JobInfo job in jobs)
             {
-                string created = DateTimeOffset.FromUnixTimeSeconds(job.df).LocalDateTime.ToString();
-                listViewJobs.Items.Add(new ListViewItem(new[] { job.de, job.VoiceName, job.du, created }, job.dn));
+                listViewJobs.Items.Add(new ListViewItem(new[] { job.de, job.VoiceName, job.du, job.Created.ToString() }, job.dn));
             }
 
             if (!jobs.Exists(job => job.dp == JobState.Waiting || job.dp == JobState.Converting))

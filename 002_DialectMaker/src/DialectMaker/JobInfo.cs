@@ -39,10 +39,13 @@ namespace DialectMaker
 
         public double Duration;
 
+        public DateTime Created;
+
         internal JobInfo(JToken job)
         {
             de = (string)job[StringPool.GetString651()];
             df = (long)job[StringPool.GetString657()];
+            Created = DateTimeOffset.FromUnixTimeSeconds(df).LocalDateTime;
             dn = (int)job[StringPool.GetString658()];
             dp = dn == 5 ? JobState.ef : dn == 2 ? JobState.Failed : dn == 0 ? JobState.Waiting : JobState.Converting;
             string shareCode = (string)job[StringPool.GetString661()];
