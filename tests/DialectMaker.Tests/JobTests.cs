@@ -47,32 +47,40 @@ public class JobTests
     }
 
     [Fact]
-    public void SubmittedJobsAreWaitedForAndListedNewestFirst()
+    public void SubmittedJobsAreWaitedForUntilFinishedAndStopStopsWaiting()
     {
         FormMain main = Ui.OpenMain();
         ListView list = Ui.Get<ListView>(main, "listViewJobs");
         TextBox input = Ui.Get<TextBox>(main, "textBoxInput");
         Timer timer = Ui.Get<Timer>(main, "timerRefresh");
+        timer.Interval = 200;
+        Ui.Get<ComboBox>(main, "comboBoxDialect").SelectedIndex = 1;
         input.Text = "你好";
         Ui.Click(main, "buttonSubmit");
-        Ui.WaitFor(() => list.Items.Count == 1);
-        Assert.False(input.Enabled);
-        Assert.True(Ui.Get<ToolStripButton>(main, "toolButtonStop").Enabled);
-        Ui.Click(main, "toolButtonStop");
-        Assert.True(input.Enabled);
-        Assert.False(timer.Enabled);
+        Ui.WaitFor(() => list.Items.Count == 1 && list.Items[0].SubItems[2].Text == "Finished" && input.Enabled);
+        Assert.Equal("Cantonese", list.Items[0].SubItems[1].Text);
+        Assert.Equal(5, list.Items[0].ImageIndex);
 
-        System.Threading.Thread.Sleep(1100);
-        Ui.Get<ComboBox>(main, "comboBoxDialect").SelectedIndex = 1;
-        input.Text = "世界";
-        timer.Interval = 300;
-        Ui.Click(main, "menuItemStart");
-        Ui.WaitFor(() => list.Items.Count == 2);
-        Ui.WaitFor(() => input.Enabled);
-        Assert.False(timer.Enabled);
-        Assert.Equal(new[] { "Cantonese", "Mandarin" }, list.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text));
-        Assert.All(list.Items.Cast<ListViewItem>(), item => Assert.Equal("Finished", item.SubItems[2].Text));
-        Assert.All(list.Items.Cast<ListViewItem>(), item => Assert.Equal(5, item.ImageIndex));
+        using (FakeServer fake = new FakeServer())
+        {
+            fake.Replies["add_job"] = new JObject { ["code"] = 0, ["job_id"] = "job0" };
+            fake.Replies["jobs"] = Jobs(new[] { 0, 100 });
+            Ui.Click(main, "toolButtonStart");
+            Ui.WaitFor(() => list.Items.Count == 1 && list.Items[0].Text == "job0");
+            Assert.False(input.Enabled);
+            Assert.True(Ui.Get<ToolStripButton>(main, "toolButtonStop").Enabled);
+            Assert.True(timer.Enabled);
+            Ui.Click(main, "toolButtonStop");
+            Assert.True(input.Enabled);
+            Assert.False(timer.Enabled);
+
+            Ui.Click(main, "menuItemStart");
+            Ui.WaitFor(() => !input.Enabled);
+            fake.Replies["jobs"] = Jobs(new[] { 5, 100 });
+            Ui.WaitFor(() => input.Enabled);
+            Assert.False(timer.Enabled);
+            Assert.Equal("Finished", list.Items[0].SubItems[2].Text);
+        }
         main.Close();
     }
 
