@@ -9,5 +9,5 @@ port=$(sed -n 's|.*"ServerAddress" value="http://127.0.0.1:\([0-9]*\)/.*|\1|p' 0
 mono stubs/JobServer/bin/Debug/net48/JobServer.exe "$port" &
 server=$!
 trap 'kill $server' EXIT
-export PATH="$PWD/stubs/bin:$PATH" MONO_IOMAP=all
+export PATH="$PWD/stubs/bin:$PATH"
 mono 002_DialectMaker/bin/Debug/net48/DialectMaker.exe
