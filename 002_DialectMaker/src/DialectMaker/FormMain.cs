@@ -307,18 +307,33 @@ namespace DialectMaker
 
 
         /// <summary>
+        /// The job of the first selected row, or null when none is selected or the list has shrunk
+        /// since.
+        /// </summary>
+        private JobInfo SelectedJob()
+        {
+            if (listViewJobs.SelectedItems.Count <= 0 || listViewJobs.SelectedItems[0].Index >= jobs.Count)
+            {
+                return null;
+            }
+
+            return jobs[listViewJobs.SelectedItems[0].Index];
+        }
+
+
+        /// <summary>
         /// No menu without a selected job; the audio items only for a finished job, Share only with a
         /// share code.
         /// </summary>
         private void contextMenuJobs_Opening(object sender, CancelEventArgs e)
         {
-            if (listViewJobs.SelectedItems.Count <= 0 || listViewJobs.SelectedItems[0].Index >= jobs.Count)
+            JobInfo job = SelectedJob();
+            if (job == null)
             {
                 e.Cancel = true;
                 return;
             }
 
-            JobInfo job = jobs[listViewJobs.SelectedItems[0].Index];
             menuItemExport.Enabled = job.dp == JobState.ef;
             menuItemEditAudio.Enabled = job.dp == JobState.ef;
             menuItemShare.Enabled = job.dr != StringPool.GetString2();
@@ -327,12 +342,12 @@ namespace DialectMaker
 
         private async void menuItemExport_Click(object sender, EventArgs e)
         {
-            if (listViewJobs.SelectedItems.Count <= 0 || listViewJobs.SelectedItems[0].Index >= jobs.Count)
+            JobInfo job = SelectedJob();
+            if (job == null)
             {
                 return;
             }
 
-            JobInfo job = jobs[listViewJobs.SelectedItems[0].Index];
             string audioPath = await ReadTextAsync(job.de);
             if (audioPath != null)
             {
@@ -343,12 +358,12 @@ namespace DialectMaker
 
         private void menuItemImport_Click(object sender, EventArgs e)
         {
-            if (listViewJobs.SelectedItems.Count <= 0 || listViewJobs.SelectedItems[0].Index >= jobs.Count)
+            JobInfo job = SelectedJob();
+            if (job == null)
             {
                 return;
             }
 
-            JobInfo job = jobs[listViewJobs.SelectedItems[0].Index];
             textBoxInput.Text = job.Text;
             comboBoxDialect.SelectedIndex = menuTextItems.FindIndex(voice => voice.__nabfbd10daf8965c8860b3582 == job.VoiceId);
         }
