@@ -64,7 +64,7 @@ public class JobTests
         using (FakeServer fake = new FakeServer())
         {
             fake.Replies["add_job"] = new JObject { ["code"] = 0, ["job_id"] = "job0" };
-            fake.Replies["jobs"] = Jobs(new[] { 0, 100 });
+            fake.Replies["jobs"] = Jobs(new long[] { 0, 100 });
             Ui.Click(main, "toolButtonStart");
             Ui.WaitFor(() => list.Items.Count == 1 && list.Items[0].Text == "job0");
             Assert.False(input.Enabled);
@@ -76,7 +76,7 @@ public class JobTests
 
             Ui.Click(main, "menuItemStart");
             Ui.WaitFor(() => !input.Enabled);
-            fake.Replies["jobs"] = Jobs(new[] { 5, 100 });
+            fake.Replies["jobs"] = Jobs(new long[] { 5, 100 });
             Ui.WaitFor(() => input.Enabled);
             Assert.False(timer.Enabled);
             Assert.Equal("Finished", list.Items[0].SubItems[2].Text);
@@ -221,7 +221,7 @@ public class JobTests
         FormMain main = Ui.OpenMain();
         using (FakeServer fake = new FakeServer())
         {
-            fake.Replies["jobs"] = Jobs(new[] { 0, 100 });
+            fake.Replies["jobs"] = Jobs(new long[] { 0, 100 });
             ListView list = Ui.Get<ListView>(main, "listViewJobs");
             Ui.Click(main, "buttonPoll");
             Ui.WaitFor(() => list.Items.Count == 1);
@@ -243,7 +243,7 @@ public class JobTests
     /// <summary>
     /// Jobs as the server gives them: pairs of status and creation time.
     /// </summary>
-    private static JObject Jobs(int[] statusAndTime)
+    private static JObject Jobs(long[] statusAndTime)
     {
         JArray jobs = new JArray();
         for (int i = 0; i < statusAndTime.Length; i += 2)
@@ -262,15 +262,15 @@ public class JobTests
     {
         using (FakeServer fake = new FakeServer())
         {
-            fake.Replies["jobs"] = Jobs(new[] { 0, 100, 5, 300, 2, 200, 1, 400, 9, 50 });
+            fake.Replies["jobs"] = Jobs(new long[] { 0, 100, 5, 300, 2, 200, 1, 400, 9, 50, 5, 2200000000 });
             FormMain main = new FormMain();
             Task poll = (Task)Ui.Call(main, "Poll");
             Ui.WaitFor(() => poll.IsCompleted);
             ListView list = Ui.Get<ListView>(main, "listViewJobs");
-            Assert.Equal(new[] { "job6", "job2", "job4", "job0", "job8" }, list.Items.Cast<ListViewItem>().Select(item => item.Text));
-            Assert.Equal(new[] { "Converting", "Finished", "Failed", "Waiting", "Unknown" }, list.Items.Cast<ListViewItem>().Select(item => item.SubItems[2].Text));
-            Assert.Equal(new[] { 1, 5, 2, 0, 9 }, list.Items.Cast<ListViewItem>().Select(item => item.ImageIndex));
-            Assert.Equal(new[] { JobState.Converting, JobState.ef, JobState.Failed, JobState.Waiting, JobState.Converting },
+            Assert.Equal(new[] { "job10", "job6", "job2", "job4", "job0", "job8" }, list.Items.Cast<ListViewItem>().Select(item => item.Text));
+            Assert.Equal(new[] { "Finished", "Converting", "Finished", "Failed", "Waiting", "Unknown" }, list.Items.Cast<ListViewItem>().Select(item => item.SubItems[2].Text));
+            Assert.Equal(new[] { 5, 1, 5, 2, 0, 9 }, list.Items.Cast<ListViewItem>().Select(item => item.ImageIndex));
+            Assert.Equal(new[] { JobState.ef, JobState.Converting, JobState.ef, JobState.Failed, JobState.Waiting, JobState.Converting },
                 Ui.Get<List<JobInfo>>(main, "jobs").Select(job => job.dp).ToArray());
         }
     }
@@ -288,11 +288,11 @@ public class JobTests
                 Ui.WaitFor(() => reload.IsCompleted);
                 return reload;
             }
-            fake.Replies["jobs"] = Jobs(new[] { 5, 100, 2, 200 });
+            fake.Replies["jobs"] = Jobs(new long[] { 5, 100, 2, 200 });
             timer.Enabled = true;
             Reload();
             Assert.True(timer.Enabled);
-            fake.Replies["jobs"] = Jobs(new[] { 5, 100, 5, 200 });
+            fake.Replies["jobs"] = Jobs(new long[] { 5, 100, 5, 200 });
             Reload();
             Assert.False(timer.Enabled);
             fake.Replies["jobs"] = new JObject { ["code"] = 1, ["message"] = "Please sign in" };

@@ -48,9 +48,9 @@ public partial class FormJobDetails : Form
             return;
         }
         string code = CurrentJob.de;
-        // The reload replaces CurrentJob with whatever the store returns for the same code. If
-        // that is null, later reloads, copy and share all return early.
-        CurrentJob = await JobRepository.ks().kw(code);
+        // The reload replaces CurrentJob with what the store returns for the same code, and keeps
+        // it when the store returns nothing, so a failed lookup loses neither the job nor its code.
+        CurrentJob = await JobRepository.ks().kw(code) ?? CurrentJob;
         investShowJob();
     }
 
@@ -127,10 +127,10 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        new FormAudioEditor
+        using (FormAudioEditor editor = new FormAudioEditor { AudioFilePath = value })
         {
-            AudioFilePath = value
-        }.ShowDialog();
+            editor.ShowDialog();
+        }
     }
 
     /// <summary>
@@ -166,10 +166,10 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        new FormShareMusic
+        using (FormShareMusic share = new FormShareMusic { ShareCode = peerCode })
         {
-            ShareCode = peerCode
-        }.ShowDialog();
+            share.ShowDialog();
+        }
     }
 
     /// <summary>

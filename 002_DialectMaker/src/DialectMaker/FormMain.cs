@@ -518,7 +518,7 @@ namespace DialectMaker
                 // Sorts newest first by df: a job with a larger df goes ahead of one with a
                 // smaller df. This order has to match the order the list view rows are built in,
                 // because handlers map a selected row index straight into jobs.
-                jobs.Sort((left, right) => (int)(right.df - left.df));
+                jobs.Sort((left, right) => right.df.CompareTo(left.df));
             }
 
             // The timer stops only when every returned job is in state ef. A null result adds no

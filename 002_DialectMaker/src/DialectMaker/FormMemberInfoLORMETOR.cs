@@ -123,7 +123,10 @@ namespace DialectMaker
 
         private void button4_Click(object sender, EventArgs e)
         {
-            new FormProGB().ShowDialog();
+            using (FormProGB upgrade = new FormProGB())
+            {
+                upgrade.ShowDialog();
+            }
             // Runs after the modal dialog closes so the details and language list reflect any
             // upgrade.
             this.LoadMemberInfo();

@@ -78,8 +78,10 @@ namespace DialectMaker
 
         private void LinkLabelMobileLogin_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            FormMemberLoginLORMETORWechat frmWechat = new FormMemberLoginLORMETORWechat();
-            frmWechat.ShowDialog();
+            using (FormMemberLoginLORMETORWechat frmWechat = new FormMemberLoginLORMETORWechat())
+            {
+                frmWechat.ShowDialog();
+            }
             // ShowDialog blocks until the WeChat dialog closes, so the result status read here is
             // the one that dialog left behind.
             if (JobRepository.GetInstance().GetResultStatus())
