@@ -122,7 +122,7 @@ public class AccountTests
     public void AutoFlowReportsTheStartAtFirstPaint()
     {
         Server.SignIn();
-        AppState.ja().__n21c067dc6baf8054608a6d16(true);
+        AppState.Instance.SetAutoFlow(true);
         try
         {
             FormMain main = Ui.OpenMain();
@@ -131,7 +131,7 @@ public class AccountTests
         }
         finally
         {
-            AppState.ja().__n21c067dc6baf8054608a6d16(false);
+            AppState.Instance.SetAutoFlow(false);
         }
     }
 
@@ -139,10 +139,10 @@ public class AccountTests
     /// Levels and limits as licences give them; the licences come from a server of the test's own.
     /// </summary>
     [Theory]
-    [InlineData(1, "2099-01-01", "Standard", AppState.gc, AppState.gf)]
-    [InlineData(2, "2099-01-01", "Professional", AppState.gd, AppState.gg)]
-    [InlineData(1, "2001-01-01", "Free", AppState.gb, AppState.ge)]
-    [InlineData(7, "2099-01-01", "Free", AppState.gb, AppState.ge)]
+    [InlineData(1, "2099-01-01", "Standard", AppState.TextLimitStandard, AppState.DurationLimitStandard)]
+    [InlineData(2, "2099-01-01", "Professional", AppState.TextLimitProfessional, AppState.DurationLimitProfessional)]
+    [InlineData(1, "2001-01-01", "Free", AppState.TextLimitFree, AppState.DurationLimitFree)]
+    [InlineData(7, "2099-01-01", "Free", AppState.TextLimitFree, AppState.DurationLimitFree)]
     public void LicencesGiveLevelsAndLimits(int product, string expiry, string level, int characters, int seconds)
     {
         Server.SignIn();
@@ -151,10 +151,10 @@ public class AccountTests
             fake.Replies["licenses"] = new JObject { ["code"] = 0, ["licenses"] = new JArray(new JObject { ["id"] = product, ["expiry"] = expiry }) };
             Ui.Await(Task.Run(async () => { await JobService.jz().ka(); return 0; }));
         }
-        AppState.ja().__n2c40b6fe0743c77103277e46(product);
+        AppState.Instance.SetMemberVersion(product);
         try
         {
-            Assert.Equal(level, AppState.ja().jj(JobService.jz().ka(product)));
+            Assert.Equal(level, AppState.Instance.GetLevelName(JobService.jz().ka(product)));
             Assert.Equal(DateTime.Parse(expiry).ToShortDateString(), JobService.jz().kd(product));
             Assert.Equal("None", JobService.jz().kd(product + 1));
             FormMain main = new FormMain();
@@ -168,7 +168,7 @@ public class AccountTests
         }
         finally
         {
-            AppState.ja().__n2c40b6fe0743c77103277e46(0);
+            AppState.Instance.SetMemberVersion(0);
         }
     }
 
@@ -181,17 +181,17 @@ public class AccountTests
             fake.Replies["licenses"] = new JObject { ["code"] = 0, ["licenses"] = new JArray(new JObject { ["id"] = 3, ["expiry"] = "2099-01-01" }) };
             Ui.Await(Task.Run(async () => { await JobService.jz().ka(); return 0; }));
         }
-        AppState.ja().__n2c40b6fe0743c77103277e46(3);
+        AppState.Instance.SetMemberVersion(3);
         try
         {
             FormMain main = new FormMain();
-            Ui.Get<TextBox>(main, "textBoxInput").Text = new string('字', AppState.gd + 1);
+            Ui.Get<TextBox>(main, "textBoxInput").Text = new string('字', AppState.TextLimitProfessional + 1);
             Assert.Equal(Tuple.Create(true, ""), Ui.Call(main, "CheckTextLength"));
             Assert.Equal(Tuple.Create(true, ""), FormMain.CheckDuration(1e6));
         }
         finally
         {
-            AppState.ja().__n2c40b6fe0743c77103277e46(0);
+            AppState.Instance.SetMemberVersion(0);
         }
     }
 }

@@ -88,7 +88,7 @@ public class JobTests
     public void ATextLongerThanTheLevelAllowsIsRefused()
     {
         FormMain main = Ui.OpenMain();
-        Ui.Get<TextBox>(main, "textBoxInput").Text = new string('字', AppState.gb + 1);
+        Ui.Get<TextBox>(main, "textBoxInput").Text = new string('字', AppState.TextLimitFree + 1);
         Assert.Equal("Free: a text may have at most 300 characters; this one has 301.", Ui.Message(() => Ui.Click(main, "toolButtonStart")));
         Assert.Empty(Ui.Await(JobRepository.ks().kx()));
         Assert.True(Ui.Get<TextBox>(main, "textBoxInput").Enabled);
@@ -162,10 +162,10 @@ public class JobTests
         Assert.Equal(Ui.Await(Task.Run(() => new System.Net.WebClient().DownloadData($"http://127.0.0.1:18090/output/{job.de}.wav"))), File.ReadAllBytes(saved));
 
         JobInfo longJob = Server.FinishedJob(LongHakka, 3);
-        Assert.True(longJob.Duration > AppState.ge);
+        Assert.True(longJob.Duration > AppState.DurationLimitFree);
         SelectJob(main, longJob);
         string message = Ui.Message(() => Ui.Click(main, "menuItemExport"));
-        Assert.Equal(string.Format(Ui.Text(244), "Free", AppState.ge, longJob.Duration), message);
+        Assert.Equal(string.Format(Ui.Text(244), "Free", AppState.DurationLimitFree, longJob.Duration), message);
         main.Close();
     }
 

@@ -18,10 +18,10 @@ public class StartTests
         Assert.Equal(5, Ui.Get<MenuStrip>(main, "menuStripMain").Items.Count);
         Assert.NotNull(Ui.Get<ToolStripButton>(main, "toolButtonStart").Image);
         Assert.Equal(new[] { "Job", "Voice", "State", "Created" }, Ui.Get<ListView>(main, "listViewJobs").Columns.Cast<ColumnHeader>().Select(column => column.Text));
-        Assert.Equal(string.Format(Ui.Text(245), AppState.ga), Ui.Get<Label>(main, "labelLimit").Text);
+        Assert.Equal(string.Format(Ui.Text(245), AppState.AudioKeptDays), Ui.Get<Label>(main, "labelLimit").Text);
         Assert.Equal(Ui.Text(235), Ui.Get<LinkLabel>(main, "linkLabelUser").Text);
         Ui.Get<TextBox>(main, "textBoxInput").Text = "你好";
-        Assert.Equal(string.Format(Ui.Text(243), "Free", AppState.gb, 2), Ui.Get<Label>(main, "labelTextLength").Text);
+        Assert.Equal(string.Format(Ui.Text(243), "Free", AppState.TextLimitFree, 2), Ui.Get<Label>(main, "labelTextLength").Text);
         main.Close();
     }
 
@@ -53,10 +53,10 @@ public class StartTests
             });
         }
         AppState restarted = (AppState)Activator.CreateInstance(typeof(AppState), true);
-        Assert.False(restarted.__naa8197a4710854eee08667d9());
-        Assert.True(restarted.__nc1f4d4a5ff2f9c68ec6c91cc());
-        AppState.ja().__nabfbd10daf8965c8860b3582(true);
-        AppState.ja().__n21c067dc6baf8054608a6d16(false);
+        Assert.False(restarted.GetAutoDetect());
+        Assert.True(restarted.GetAutoFlow());
+        AppState.Instance.SetAutoDetect(true);
+        AppState.Instance.SetAutoFlow(false);
     }
 
     [Fact]

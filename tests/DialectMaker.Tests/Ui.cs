@@ -195,7 +195,7 @@ internal static class Ui
 
     public static string Text(int number)
     {
-        return Startup.AppState.ja().jd((string)typeof(StringPool).GetMethod("GetString" + number).Invoke(null, null));
+        return Startup.AppState.Instance.Localize((string)typeof(StringPool).GetMethod("GetString" + number).Invoke(null, null));
     }
 }
 

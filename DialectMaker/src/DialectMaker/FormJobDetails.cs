@@ -139,7 +139,7 @@ public partial class FormJobDetails : Form
     private void buttonPause_Click(object sender, EventArgs e)
     {
         timerUpdateJob.Enabled = !timerUpdateJob.Enabled;
-        buttonPause.Text = AppState.ja().jd(timerUpdateJob.Enabled ? StringPool.GetString623() : StringPool.GetString624());
+        buttonPause.Text = AppState.Instance.Localize(timerUpdateJob.Enabled ? StringPool.GetString623() : StringPool.GetString624());
     }
 
     private async void buttonEdit_Click(object sender, EventArgs e)

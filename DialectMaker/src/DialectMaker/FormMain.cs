@@ -236,7 +236,7 @@ namespace DialectMaker
             (bool accepted, string message) = CheckTextLength();
             if (!accepted)
             {
-                AppState.ja().jk(message);
+                AppState.Instance.ShowMessage(message);
                 return;
             }
 
@@ -257,15 +257,15 @@ namespace DialectMaker
             switch (code)
             {
                 case 0:
-                    return AppState.ja().jd(StringPool.GetString616());
+                    return AppState.Instance.Localize(StringPool.GetString616());
                 case 1:
-                    return AppState.ja().jd(StringPool.GetString617());
+                    return AppState.Instance.Localize(StringPool.GetString617());
                 case 2:
-                    return AppState.ja().jd(StringPool.GetString618());
+                    return AppState.Instance.Localize(StringPool.GetString618());
                 case 5:
-                    return AppState.ja().jd(StringPool.GetString619());
+                    return AppState.Instance.Localize(StringPool.GetString619());
                 default:
-                    return AppState.ja().jd(StringPool.GetString620());
+                    return AppState.Instance.Localize(StringPool.GetString620());
             }
         }
 
@@ -285,7 +285,7 @@ namespace DialectMaker
             (bool accepted, string message) = CheckDuration(job.Duration);
             if (!accepted)
             {
-                AppState.ja().jk(message);
+                AppState.Instance.ShowMessage(message);
                 return;
             }
 
@@ -389,19 +389,19 @@ namespace DialectMaker
 
         private void ApplyMenuTexts()
         {
-            menuItemMore07.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString221());
-            menuItemMore04.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString103());
-            menuItemMore12.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString222());
-            menuItemMore10.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString223());
-            menuItemMore11.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString224());
-            menuItemMore05.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString225());
-            menuItemMore03.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString226());
-            menuItemMore09.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString227());
-            menuItemMore08.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString228());
-            menuItemMore01.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString229());
-            menuItemMore02.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString230());
-            menuItemMore06.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString231());
-            menuItemMore.Text = AppState.ja().__nabfbd10daf8965c8860b3582(StringPool.GetString232());
+            menuItemMore07.Text = AppState.Instance.GetString(StringPool.GetString221());
+            menuItemMore04.Text = AppState.Instance.GetString(StringPool.GetString103());
+            menuItemMore12.Text = AppState.Instance.GetString(StringPool.GetString222());
+            menuItemMore10.Text = AppState.Instance.GetString(StringPool.GetString223());
+            menuItemMore11.Text = AppState.Instance.GetString(StringPool.GetString224());
+            menuItemMore05.Text = AppState.Instance.GetString(StringPool.GetString225());
+            menuItemMore03.Text = AppState.Instance.GetString(StringPool.GetString226());
+            menuItemMore09.Text = AppState.Instance.GetString(StringPool.GetString227());
+            menuItemMore08.Text = AppState.Instance.GetString(StringPool.GetString228());
+            menuItemMore01.Text = AppState.Instance.GetString(StringPool.GetString229());
+            menuItemMore02.Text = AppState.Instance.GetString(StringPool.GetString230());
+            menuItemMore06.Text = AppState.Instance.GetString(StringPool.GetString231());
+            menuItemMore.Text = AppState.Instance.GetString(StringPool.GetString232());
         }
 
 
@@ -422,7 +422,7 @@ namespace DialectMaker
                 comboBoxDialect.Enabled = false;
                 textBoxInput.Enabled = false;
                 buttonSubmit.Enabled = false;
-                statusLabelState.Text = AppState.ja().jd(StringPool.GetString233());
+                statusLabelState.Text = AppState.Instance.Localize(StringPool.GetString233());
                 return;
             }
 
@@ -433,7 +433,7 @@ namespace DialectMaker
             comboBoxDialect.Enabled = true;
             textBoxInput.Enabled = true;
             buttonSubmit.Enabled = true;
-            statusLabelState.Text = AppState.ja().jd(StringPool.GetString234());
+            statusLabelState.Text = AppState.Instance.Localize(StringPool.GetString234());
         }
 
 
@@ -445,7 +445,7 @@ namespace DialectMaker
         {
             if (!JobRepository.ks().__nc5cb5352b02412a2fb74f71c())
             {
-                linkLabelUser.Text = AppState.ja().jd(StringPool.GetString235());
+                linkLabelUser.Text = AppState.Instance.Localize(StringPool.GetString235());
                 labelMembership.Visible = false;
                 buttonUpgrade.Visible = false;
                 return;
@@ -455,26 +455,26 @@ namespace DialectMaker
             buttonUpgrade.Visible = true;
 
             string userName = JobRepository.ks().__n6754f903db2cbd6d16f962a7().__n21c067dc6baf8054608a6d16;
-            string userFormat = AppState.ja().jd(StringPool.GetString236());
-            string userExtra = AppState.ja().jf();
+            string userFormat = AppState.Instance.Localize(StringPool.GetString236());
+            string userExtra = AppState.Instance.GetVersionText();
             linkLabelUser.Text = string.Format(userFormat, userName, userExtra);
 
-            int memberType = AppState.ja().__n014b6e6a7d4328650a0672b7();
+            int memberType = AppState.Instance.GetMemberVersion();
             int level = JobService.jz().ka(memberType);
 
-            // Level gq shows only the level name, with no expiry date. Every other level shows its
-            // name together with the expiry returned by kd.
-            if (level == AppState.gq)
+            // The free level shows only the level name, with no expiry date. Every other level shows
+            // its name together with the expiry returned by kd.
+            if (level == AppState.LevelFree)
             {
-                labelMembership.Text = AppState.ja().jj(level);
-                buttonUpgrade.Text = AppState.ja().jd(StringPool.GetString237());
+                labelMembership.Text = AppState.Instance.GetLevelName(level);
+                buttonUpgrade.Text = AppState.Instance.Localize(StringPool.GetString237());
                 return;
             }
 
-            string levelName = AppState.ja().jj(level);
+            string levelName = AppState.Instance.GetLevelName(level);
             string expiry = JobService.jz().kd(memberType);
-            labelMembership.Text = string.Format(AppState.ja().jd(StringPool.GetString238()), levelName, expiry);
-            buttonUpgrade.Text = AppState.ja().jd(StringPool.GetString239());
+            labelMembership.Text = string.Format(AppState.Instance.Localize(StringPool.GetString238()), levelName, expiry);
+            buttonUpgrade.Text = AppState.Instance.Localize(StringPool.GetString239());
         }
 
 
@@ -762,29 +762,29 @@ namespace DialectMaker
 
 
         /// <summary>
-        /// Checks the input length against the plan limit. Levels gq, gs and gt map to limits gb,
-        /// gc and gd. Any other level has no limit here and is always accepted.
+        /// Checks the input length against the plan limit. The free, standard and professional levels
+        /// map to their TextLimit constants. Any other level has no limit here and is always accepted.
         /// </summary>
         private Tuple<bool, string> CheckTextLength()
         {
             int length = textBoxInput.Text.Length;
-            int memberType = AppState.ja().__n014b6e6a7d4328650a0672b7();
+            int memberType = AppState.Instance.GetMemberVersion();
             int level = JobService.jz().ka(memberType);
-            string levelName = AppState.ja().jj(level);
+            string levelName = AppState.Instance.GetLevelName(level);
 
             int limit;
 
-            if (level == AppState.gq)
+            if (level == AppState.LevelFree)
             {
-                limit = AppState.gb;
+                limit = AppState.TextLimitFree;
             }
-            else if (level == AppState.gs)
+            else if (level == AppState.LevelStandard)
             {
-                limit = AppState.gc;
+                limit = AppState.TextLimitStandard;
             }
-            else if (level == AppState.gt)
+            else if (level == AppState.LevelProfessional)
             {
-                limit = AppState.gd;
+                limit = AppState.TextLimitProfessional;
             }
             else
             {
@@ -795,38 +795,38 @@ namespace DialectMaker
             // 500 characters are accepted and 501 are rejected.
             if (length > limit)
             {
-                string tooLong = string.Format(AppState.ja().jd(StringPool.GetString242()), levelName, limit, length);
+                string tooLong = string.Format(AppState.Instance.Localize(StringPool.GetString242()), levelName, limit, length);
                 return new Tuple<bool, string>(false, tooLong);
             }
 
-            string withinLimit = string.Format(AppState.ja().jd(StringPool.GetString243()), levelName, limit, length);
+            string withinLimit = string.Format(AppState.Instance.Localize(StringPool.GetString243()), levelName, limit, length);
             return new Tuple<bool, string>(true, withinLimit);
         }
 
 
         /// <summary>
-        /// Works like CheckTextLength but on duration. Levels gq, gs and gt use limits ge, gf and
-        /// gg. A duration equal to the limit is accepted.
+        /// Works like CheckTextLength but on duration, with the DurationLimit constants. A duration
+        /// equal to the limit is accepted.
         /// </summary>
         internal static Tuple<bool, string> CheckDuration(double duration)
         {
-            int memberType = AppState.ja().__n014b6e6a7d4328650a0672b7();
+            int memberType = AppState.Instance.GetMemberVersion();
             int level = JobService.jz().ka(memberType);
-            string levelName = AppState.ja().jj(level);
+            string levelName = AppState.Instance.GetLevelName(level);
 
             int limit;
 
-            if (level == AppState.gq)
+            if (level == AppState.LevelFree)
             {
-                limit = AppState.ge;
+                limit = AppState.DurationLimitFree;
             }
-            else if (level == AppState.gs)
+            else if (level == AppState.LevelStandard)
             {
-                limit = AppState.gf;
+                limit = AppState.DurationLimitStandard;
             }
-            else if (level == AppState.gt)
+            else if (level == AppState.LevelProfessional)
             {
-                limit = AppState.gg;
+                limit = AppState.DurationLimitProfessional;
             }
             else
             {
@@ -835,7 +835,7 @@ namespace DialectMaker
 
             if (duration > limit)
             {
-                string tooLong = string.Format(AppState.ja().jd(StringPool.GetString244()), levelName, limit, duration);
+                string tooLong = string.Format(AppState.Instance.Localize(StringPool.GetString244()), levelName, limit, duration);
                 return new Tuple<bool, string>(false, tooLong);
             }
 
@@ -883,61 +883,61 @@ namespace DialectMaker
 
         private void menuItemMore03_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n5d5be1123d1caa0185c0e4cb();
+            AppState.Instance.OpenFeedbackPage();
         }
 
 
         private void menuItemMore04_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n9a5d25741a86b04a58e299f4();
+            AppState.Instance.OpenAboutPage();
         }
 
 
         private void menuItemMore05_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n76842842e3ebbff9ae8340a2();
+            AppState.Instance.OpenNewsPage();
         }
 
 
         private void menuItemMore06_Click(object sender, EventArgs e)
         {
-            AppState.ja().__na39c188cadf8ac6fe5ec754c();
+            AppState.Instance.OpenForumPage();
         }
 
 
         private void menuItemMore07_Click(object sender, EventArgs e)
         {
-            AppState.ja().__ndee8cc3fd7cdbd3a245b744b();
+            AppState.Instance.OpenAudioToolsPage();
         }
 
 
         private void menuItemMore08_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n668befc3a53d77351dd2bc40();
+            AppState.Instance.OpenVideoToolsPage();
         }
 
 
         private void menuItemMore09_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n513b5442e05184b1f6bf3215();
+            AppState.Instance.OpenOfficeToolsPage();
         }
 
 
         private void menuItemMore10_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n6e5cd85dc1392443f24ae228();
+            AppState.Instance.OpenContactPage();
         }
 
 
         private void menuItemMore11_Click(object sender, EventArgs e)
         {
-            AppState.ja().__nf6421bb736c655d5acbaac9a();
+            AppState.Instance.OpenPrivacyPage();
         }
 
 
         private void menuItemMore12_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n2bfa6925fac698945f41f412();
+            AppState.Instance.OpenTermsPage();
         }
 
 
@@ -954,19 +954,19 @@ namespace DialectMaker
 
         private void menuItemView2_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n4ecda1cb962666903d2ac23c();
+            AppState.Instance.OpenHelpPage();
         }
 
 
         private void menuItemView3_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n5d2829976fa6e2dba16b000c();
+            AppState.Instance.OpenTutorialsPage();
         }
 
 
         private void menuItemView4_Click(object sender, EventArgs e)
         {
-            AppState.ja().__nb323fc3079767ce7cfdb720d();
+            AppState.Instance.OpenFaqPage();
         }
 
 
@@ -1010,12 +1010,12 @@ namespace DialectMaker
                 ShowLogin();
             }
 
-            if (!AppState.ja().__nc1f4d4a5ff2f9c68ec6c91cc())
+            if (!AppState.Instance.GetAutoFlow())
             {
                 return;
             }
 
-            // Sent only when the flag from __nc1f4d4a5ff2f9c68ec6c91cc is set.
+            // Sent only when the flag from GetAutoFlow is set.
             await JobRepository.ks().kt(startupToken);
         }
 
@@ -1040,7 +1040,7 @@ namespace DialectMaker
 
         private void toolButtonHelp_Click(object sender, EventArgs e)
         {
-            AppState.ja().__nfe3c94ae9d6e53e55f6677e1();
+            AppState.Instance.OpenManualPage();
         }
 
 
@@ -1154,12 +1154,12 @@ namespace DialectMaker
 
 
         /// <summary>
-        /// Shows the fixed limit ga whatever the member level is.
+        /// Shows the fixed AudioKeptDays whatever the member level is.
         /// </summary>
         private void UpdateLimitLabel()
         {
-            string format = AppState.ja().jd(StringPool.GetString245());
-            int limit = AppState.ga;
+            string format = AppState.Instance.Localize(StringPool.GetString245());
+            int limit = AppState.AudioKeptDays;
             labelLimit.Text = string.Format(format, limit);
         }
 
@@ -1210,7 +1210,7 @@ namespace DialectMaker
 
         private void menuItemMore01_Click(object sender, EventArgs e)
         {
-            AppState.ja().__ne8c9079cc73d3d86dad1b2d2();
+            AppState.Instance.OpenHomePage();
         }
 
 
@@ -1222,7 +1222,7 @@ namespace DialectMaker
 
         private void menuItemMore02_Click(object sender, EventArgs e)
         {
-            AppState.ja().__n4ecda1cb962666903d2ac23c();
+            AppState.Instance.OpenHelpPage();
         }
 
 

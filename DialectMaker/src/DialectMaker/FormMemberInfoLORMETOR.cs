@@ -47,23 +47,23 @@ namespace DialectMaker
             this.labelUserName.Text = info.__n21c067dc6baf8054608a6d16;
             this.labelNameLabel.Text = info.__n52971bcba71a75792dbd36ac;
             this.labelOrgLabel.Text = info.__n5b09f1760f9afd982528ff0e;
-            int languageIndex = AppState.ja().__n014b6e6a7d4328650a0672b7();
-            // When the current language maps to the default value AppState.gq, the list holds only
+            int languageIndex = AppState.Instance.GetMemberVersion();
+            // When the current language maps to the default value AppState.LevelFree, the list holds only
             // that one entry and is locked, so the user cannot switch away from it.
-            if (JobService.jz().ka(languageIndex) == AppState.gq)
+            if (JobService.jz().ka(languageIndex) == AppState.LevelFree)
             {
-                string s2 = AppState.ja().jd(StringPool.GetString237());
+                string s2 = AppState.Instance.Localize(StringPool.GetString237());
                 this.button4.Text = s2;
                 this.comboBoxUserVersion.Items.Clear();
-                int defaultIndex = AppState.gq;
-                string text = AppState.ja().jj(defaultIndex);
+                int defaultIndex = AppState.LevelFree;
+                string text = AppState.Instance.GetLevelName(defaultIndex);
                 this.comboBoxUserVersion.Items.Add(text);
                 this.comboBoxUserVersion.SelectedIndex = 0;
                 this.comboBoxUserVersion.Enabled = false;
             }
             else
             {
-                string s3 = AppState.ja().jd(StringPool.GetString239());
+                string s3 = AppState.Instance.Localize(StringPool.GetString239());
                 this.button4.Text = s3;
                 List<MemberEntry> langInfoList = JobService.jz().kb();
                 MemberEntry langInfoFromIndex = JobService.jz().jz(languageIndex);
@@ -73,8 +73,8 @@ namespace DialectMaker
                 {
                     MemberEntry entry = langInfoList[i];
                     int id = entry.__nabfbd10daf8965c8860b3582;
-                    int langIndex = AppState.ja().ji(id);
-                    string langText = AppState.ja().jj(langIndex);
+                    int langIndex = AppState.Instance.GetProductLevel(id);
+                    string langText = AppState.Instance.GetLevelName(langIndex);
                     int? currentId = langInfoFromIndex?.__nabfbd10daf8965c8860b3582;
                     // currentId is null when jz returns no entry, and an int compared with a null
                     // int? is never equal, so no row is marked current.
@@ -111,8 +111,8 @@ namespace DialectMaker
             }
             else
             {
-                string value = AppState.ja().jd(StringPool.GetString556());
-                AppState.ja().jk(value);
+                string value = AppState.Instance.Localize(StringPool.GetString556());
+                AppState.Instance.ShowMessage(value);
             }
         }
 
@@ -144,7 +144,7 @@ namespace DialectMaker
                 {
                     int num = entries[selectedIndex].__nabfbd10daf8965c8860b3582;
                     // Applied as soon as the selection changes, before the dialog is confirmed.
-                    AppState.ja().__n2c40b6fe0743c77103277e46(num);
+                    AppState.Instance.SetMemberVersion(num);
                     string languageInfoText = JobService.jz().kd(num);
                     this.labelOrgType.Text = languageInfoText;
                 }

@@ -36,7 +36,7 @@ namespace DialectMaker
 
         private void LinkLabelGetPassword_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            AppState.ja().OpenLostPasswordPage();
+            AppState.Instance.OpenLostPasswordPage();
         }
 
         /// <summary>

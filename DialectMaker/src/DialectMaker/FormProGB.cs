@@ -18,13 +18,13 @@ public partial class FormProGB : Form
 
         private void FormProGB_Load(object sender, EventArgs e)
         {
-            string format = AppState.ja().jd(StringPool.GetString625());
-            this.labelTitle.Text = string.Format(format, AppState.ja().jj(AppState.gs), AppState.gc, AppState.gf, AppState.ja().jj(AppState.gt), AppState.gd, AppState.gg);
+            string format = AppState.Instance.Localize(StringPool.GetString625());
+            this.labelTitle.Text = string.Format(format, AppState.Instance.GetLevelName(AppState.LevelStandard), AppState.TextLimitStandard, AppState.DurationLimitStandard, AppState.Instance.GetLevelName(AppState.LevelProfessional), AppState.TextLimitProfessional, AppState.DurationLimitProfessional);
         }
 
         private void buttonBuy_Click(object sender, EventArgs e)
         {
-            AppState.ja().OpenOrderPage(JobRepository.ks().__n6754f903db2cbd6d16f962a7().__nabfbd10daf8965c8860b3582);
+            AppState.Instance.OpenOrderPage(JobRepository.ks().__n6754f903db2cbd6d16f962a7().__nabfbd10daf8965c8860b3582);
             base.Close();
         }
 

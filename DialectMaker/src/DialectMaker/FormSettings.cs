@@ -12,8 +12,8 @@ public partial class FormSettings : Form
         /// </summary>
         private void LoadSettings()
         {
-            checkBox_AutoDetectExeOnOpen.Checked = AppState.Instance.__naa8197a4710854eee08667d9();
-            checkBox_AutoFlowMode.Checked = AppState.Instance.__nc1f4d4a5ff2f9c68ec6c91cc();
+            checkBox_AutoDetectExeOnOpen.Checked = AppState.Instance.GetAutoDetect();
+            checkBox_AutoFlowMode.Checked = AppState.Instance.GetAutoFlow();
         }
 
         /// <summary>
@@ -23,9 +23,9 @@ public partial class FormSettings : Form
         private void SaveSettings()
         {
             bool checkedAutoDetect = this.checkBox_AutoDetectExeOnOpen.Checked;
-            AppState.Instance.__nabfbd10daf8965c8860b3582(checkedAutoDetect);
+            AppState.Instance.SetAutoDetect(checkedAutoDetect);
             bool checkedAutoFlowMode = this.checkBox_AutoFlowMode.Checked;
-            AppState.Instance.__n21c067dc6baf8054608a6d16(checkedAutoFlowMode);
+            AppState.Instance.SetAutoFlow(checkedAutoFlowMode);
         }
 
         public FormSettings()

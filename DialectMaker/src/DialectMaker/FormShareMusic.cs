@@ -17,7 +17,7 @@ public partial class FormShareMusic : Form
         {
             string str = ShareCode;
             int index_end = 11;
-            string encodePass = AppState.Instance.__nabfbd10daf8965c8860b3582(str, index_end);
+            string encodePass = AppState.Instance.GetSharePass(str, index_end);
             // The localized template's marker text is turned into line breaks before the encoded
             // code fills {0}.
             string text = string.Format(AppState.Instance.Localize(StringPool.GetString542()).Replace(StringPool.GetString543(), Environment.NewLine), encodePass);

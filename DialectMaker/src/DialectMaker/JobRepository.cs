@@ -81,7 +81,7 @@ namespace DialectMaker
 
             if (show)
             {
-                AppState.ja().jk(reply == null ? AppState.ja().jd(StringPool.GetString622()) : (string)reply[StringPool.GetString640()]);
+                AppState.Instance.ShowMessage(reply == null ? AppState.Instance.Localize(StringPool.GetString622()) : (string)reply[StringPool.GetString640()]);
             }
 
             return null;
@@ -246,7 +246,7 @@ namespace DialectMaker
             }
             catch (Exception)
             {
-                AppState.ja().jk(AppState.ja().jd(StringPool.GetString622()));
+                AppState.Instance.ShowMessage(AppState.Instance.Localize(StringPool.GetString622()));
                 return null;
             }
 

@@ -43,7 +43,7 @@ namespace DialectMaker
         public int ka(int memberType)
         {
             MemberEntry licence = jz(memberType);
-            return licence != null && licence.Expiry > DateTime.Now ? AppState.ja().ji(licence.__nabfbd10daf8965c8860b3582) : AppState.gq;
+            return licence != null && licence.Expiry > DateTime.Now ? AppState.Instance.GetProductLevel(licence.__nabfbd10daf8965c8860b3582) : AppState.LevelFree;
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace DialectMaker
         public string kd(int memberType)
         {
             MemberEntry licence = jz(memberType);
-            return licence == null ? AppState.ja().jd(StringPool.GetString621()) : licence.Expiry.ToShortDateString();
+            return licence == null ? AppState.Instance.Localize(StringPool.GetString621()) : licence.Expiry.ToShortDateString();
         }
     }
 }

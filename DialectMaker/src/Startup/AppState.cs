@@ -13,24 +13,25 @@ namespace Startup
     /// </summary>
     public class AppState
     {
-        // Levels: gq is the free level, gs and gt the paid ones; any other level has no limit.
-        public const int gq = 0;
-        public const int gs = 1;
-        public const int gt = 2;
+        // Levels: LevelFree is the free level, LevelStandard and LevelProfessional the paid ones;
+        // any other level has no limit.
+        public const int LevelFree = 0;
+        public const int LevelStandard = 1;
+        public const int LevelProfessional = 2;
         public const int Unlimited = 3;
 
-        // Most characters of a text for gq, gs and gt.
-        public const int gb = 300;
-        public const int gc = 1000;
-        public const int gd = 5000;
+        // Most characters of a text at each level.
+        public const int TextLimitFree = 300;
+        public const int TextLimitStandard = 1000;
+        public const int TextLimitProfessional = 5000;
 
-        // Most seconds of audio that may be saved for gq, gs and gt.
-        public const int ge = 60;
-        public const int gf = 300;
-        public const int gg = 1800;
+        // Most seconds of audio that may be saved at each level.
+        public const int DurationLimitFree = 60;
+        public const int DurationLimitStandard = 300;
+        public const int DurationLimitProfessional = 1800;
 
         // Days a job's audio is kept on the server.
-        public const int ga = 7;
+        public const int AudioKeptDays = 7;
 
         private static readonly AppState instance = new AppState();
 
@@ -64,11 +65,6 @@ namespace Startup
             get { return instance; }
         }
 
-        public static AppState ja()
-        {
-            return instance;
-        }
-
         public static AppState GetInstance()
         {
             return instance;
@@ -77,78 +73,68 @@ namespace Startup
         /// <summary>
         /// The UI text under the key.
         /// </summary>
-        public string jd(string key)
+        public string Localize(string key)
         {
             return ResourceGTWinFormStrings_Common.ResourceManager.GetString(key, ResourceGTWinFormStrings_Common.Culture);
         }
 
-        public string Localize(string key)
-        {
-            return jd(key);
-        }
-
         public string GetFormattedString(string key)
         {
-            return jd(key);
+            return Localize(key);
         }
 
         /// <summary>
         /// The brand's text under the key, else the UI text.
         /// </summary>
-        public string __nabfbd10daf8965c8860b3582(string key)
-        {
-            return brand.GetString(key) ?? jd(key);
-        }
-
         public string GetString(string key)
         {
-            return __nabfbd10daf8965c8860b3582(key);
+            return brand.GetString(key) ?? Localize(key);
         }
 
-        public string jj(int level)
+        public string GetLevelName(int level)
         {
             switch (level)
             {
-                case gq:
-                    return jd(StringPool.GetString592());
-                case gs:
-                    return jd(StringPool.GetString593());
-                case gt:
-                    return jd(StringPool.GetString594());
+                case LevelFree:
+                    return Localize(StringPool.GetString592());
+                case LevelStandard:
+                    return Localize(StringPool.GetString593());
+                case LevelProfessional:
+                    return Localize(StringPool.GetString594());
                 default:
-                    return jd(StringPool.GetString595());
+                    return Localize(StringPool.GetString595());
             }
         }
 
         /// <summary>
         /// The level that a licence's product id gives.
         /// </summary>
-        public int ji(int productId)
+        public int GetProductLevel(int productId)
         {
             switch (productId)
             {
                 case 1:
-                    return gs;
+                    return LevelStandard;
                 case 2:
-                    return gt;
+                    return LevelProfessional;
                 case 3:
                     return Unlimited;
                 default:
-                    return gq;
+                    return LevelFree;
             }
         }
 
         /// <summary>
         /// The program's version, shown after the user's name.
         /// </summary>
-        public string jf()
+        public string GetVersionText()
         {
             return typeof(AppState).Assembly.GetName().Version.ToString();
         }
 
-        public void jk(string message)
+        public void ShowMessage(string message)
         {
-            MessageBox.Show(message, __nabfbd10daf8965c8860b3582(StringPool.GetString25()));
+            MessageBox.Show(message, GetString(StringPool.GetString25()));
         }
 
         /// <summary>
@@ -175,34 +161,34 @@ namespace Startup
         }
 
         // Auto-detect, on by default.
-        public bool __naa8197a4710854eee08667d9()
+        public bool GetAutoDetect()
         {
             return GetFlag(StringPool.GetString588(), true);
         }
 
-        public void __nabfbd10daf8965c8860b3582(bool value)
+        public void SetAutoDetect(bool value)
         {
             SetPreference(StringPool.GetString588(), value);
         }
 
         // Auto-flow, off by default: when on, the main window reports its start to the server.
-        public bool __nc1f4d4a5ff2f9c68ec6c91cc()
+        public bool GetAutoFlow()
         {
             return GetFlag(StringPool.GetString589(), false);
         }
 
-        public void __n21c067dc6baf8054608a6d16(bool value)
+        public void SetAutoFlow(bool value)
         {
             SetPreference(StringPool.GetString589(), value);
         }
 
         // The member version the user picked.
-        public int __n014b6e6a7d4328650a0672b7()
+        public int GetMemberVersion()
         {
             return preferences.TryGetValue(StringPool.GetString590(), out string value) ? int.Parse(value) : 0;
         }
 
-        public void __n2c40b6fe0743c77103277e46(int memberType)
+        public void SetMemberVersion(int memberType)
         {
             SetPreference(StringPool.GetString590(), memberType);
         }
@@ -210,7 +196,7 @@ namespace Startup
         /// <summary>
         /// The share pass: the first length characters of the share code.
         /// </summary>
-        public string __nabfbd10daf8965c8860b3582(string code, int length)
+        public string GetSharePass(string code, int length)
         {
             return code.Length > length ? code.Substring(0, length) : code;
         }
@@ -228,77 +214,77 @@ namespace Startup
             }
         }
 
-        public void __ne8c9079cc73d3d86dad1b2d2()
+        public void OpenHomePage()
         {
             OpenPage(StringPool.GetString596());
         }
 
-        public void __n4ecda1cb962666903d2ac23c()
+        public void OpenHelpPage()
         {
             OpenPage(StringPool.GetString597());
         }
 
-        public void __n5d5be1123d1caa0185c0e4cb()
+        public void OpenFeedbackPage()
         {
             OpenPage(StringPool.GetString598());
         }
 
-        public void __n9a5d25741a86b04a58e299f4()
+        public void OpenAboutPage()
         {
             OpenPage(StringPool.GetString599());
         }
 
-        public void __n76842842e3ebbff9ae8340a2()
+        public void OpenNewsPage()
         {
             OpenPage(StringPool.GetString600());
         }
 
-        public void __na39c188cadf8ac6fe5ec754c()
+        public void OpenForumPage()
         {
             OpenPage(StringPool.GetString601());
         }
 
-        public void __ndee8cc3fd7cdbd3a245b744b()
+        public void OpenAudioToolsPage()
         {
             OpenPage(StringPool.GetString602());
         }
 
-        public void __n668befc3a53d77351dd2bc40()
+        public void OpenVideoToolsPage()
         {
             OpenPage(StringPool.GetString603());
         }
 
-        public void __n513b5442e05184b1f6bf3215()
+        public void OpenOfficeToolsPage()
         {
             OpenPage(StringPool.GetString604());
         }
 
-        public void __n6e5cd85dc1392443f24ae228()
+        public void OpenContactPage()
         {
             OpenPage(StringPool.GetString605());
         }
 
-        public void __nf6421bb736c655d5acbaac9a()
+        public void OpenPrivacyPage()
         {
             OpenPage(StringPool.GetString606());
         }
 
-        public void __n2bfa6925fac698945f41f412()
+        public void OpenTermsPage()
         {
             OpenPage(StringPool.GetString607());
         }
 
-        public void __n5d2829976fa6e2dba16b000c()
+        public void OpenTutorialsPage()
         {
             OpenPage(StringPool.GetString608());
         }
 
-        public void __nb323fc3079767ce7cfdb720d()
+        public void OpenFaqPage()
         {
             OpenPage(StringPool.GetString609());
         }
 
-        public void __nfe3c94ae9d6e53e55f6677e1()
+        public void OpenManualPage()
         {
             OpenPage(StringPool.GetString610());
         }
