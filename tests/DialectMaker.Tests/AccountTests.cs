@@ -61,7 +61,7 @@ public class AccountTests
             Assert.Equal("http://127.0.0.1:18090/pages/lost-password.html", Server.OpenedPages(1).Single());
             dialog.Close();
         });
-        Assert.False(JobRepository.ks().__nc5cb5352b02412a2fb74f71c());
+        Assert.False(JobRepository.GetInstance().IsSignedIn());
     }
 
     [Fact]
@@ -78,8 +78,8 @@ public class AccountTests
             });
             Assert.False(login.Visible);
         });
-        Assert.True(JobRepository.ks().GetResultStatus());
-        Assert.Equal("wechat" + session, JobRepository.ks().__n6754f903db2cbd6d16f962a7().__n21c067dc6baf8054608a6d16);
+        Assert.True(JobRepository.GetInstance().GetResultStatus());
+        Assert.Equal("wechat" + session, JobRepository.GetInstance().GetUser().Name);
         Assert.Contains("WeChat session " + session + " confirmed", Server.Printed);
     }
 
@@ -91,7 +91,7 @@ public class AccountTests
         Ui.Answer(() => Ui.Click(main, "toolButtonAccount"), info =>
         {
             Ui.WaitFor(() => Ui.Get<Label>(info, "labelUserName").Text == "user" + phone);
-            Assert.Equal(JobRepository.ks().__n6754f903db2cbd6d16f962a7().__nabfbd10daf8965c8860b3582, Ui.Get<Label>(info, "labelUserId").Text);
+            Assert.Equal(JobRepository.GetInstance().GetUser().Id, Ui.Get<Label>(info, "labelUserId").Text);
             Assert.Equal("User " + phone.Substring(7), Ui.Get<Label>(info, "labelNameLabel").Text);
             Assert.Equal(phone, Ui.Get<Label>(info, "labelOrgLabel").Text);
             ComboBox versions = Ui.Get<ComboBox>(info, "comboBoxUserVersion");
@@ -101,7 +101,7 @@ public class AccountTests
             Ui.WaitFor(() => !info.Visible);
         });
         Ui.WaitFor(() => Ui.Get<LinkLabel>(main, "linkLabelUser").Text == Ui.Text(235));
-        Assert.False(JobRepository.ks().__nc5cb5352b02412a2fb74f71c());
+        Assert.False(JobRepository.GetInstance().IsSignedIn());
         main.Close();
     }
 
@@ -111,7 +111,7 @@ public class AccountTests
         Server.SignIn();
         FormMain main = Ui.OpenMain();
         Ui.Answer(() => Ui.Click(main, "buttonUpgrade"), upgrade => Ui.Click(upgrade, "buttonBuy"));
-        string id = JobRepository.ks().__n6754f903db2cbd6d16f962a7().__nabfbd10daf8965c8860b3582;
+        string id = JobRepository.GetInstance().GetUser().Id;
         Assert.Equal("http://127.0.0.1:18090/pages/order.html?user=" + id, Server.OpenedPages(1).Single());
         Ui.WaitFor(() => true);
         Assert.Equal("Free", Ui.Get<Label>(main, "labelMembership").Text);
@@ -149,14 +149,14 @@ public class AccountTests
         using (FakeServer fake = new FakeServer())
         {
             fake.Replies["licenses"] = new JObject { ["code"] = 0, ["licenses"] = new JArray(new JObject { ["id"] = product, ["expiry"] = expiry }) };
-            Ui.Await(Task.Run(async () => { await JobService.jz().ka(); return 0; }));
+            Ui.Await(Task.Run(async () => { await JobService.GetInstance().Reload(); return 0; }));
         }
         AppState.Instance.SetMemberVersion(product);
         try
         {
-            Assert.Equal(level, AppState.Instance.GetLevelName(JobService.jz().ka(product)));
-            Assert.Equal(DateTime.Parse(expiry).ToShortDateString(), JobService.jz().kd(product));
-            Assert.Equal("None", JobService.jz().kd(product + 1));
+            Assert.Equal(level, AppState.Instance.GetLevelName(JobService.GetInstance().GetLevel(product)));
+            Assert.Equal(DateTime.Parse(expiry).ToShortDateString(), JobService.GetInstance().GetExpiryText(product));
+            Assert.Equal("None", JobService.GetInstance().GetExpiryText(product + 1));
             FormMain main = new FormMain();
             TextBox input = Ui.Get<TextBox>(main, "textBoxInput");
             input.Text = new string('字', characters);
@@ -179,7 +179,7 @@ public class AccountTests
         using (FakeServer fake = new FakeServer())
         {
             fake.Replies["licenses"] = new JObject { ["code"] = 0, ["licenses"] = new JArray(new JObject { ["id"] = 3, ["expiry"] = "2099-01-01" }) };
-            Ui.Await(Task.Run(async () => { await JobService.jz().ka(); return 0; }));
+            Ui.Await(Task.Run(async () => { await JobService.GetInstance().Reload(); return 0; }));
         }
         AppState.Instance.SetMemberVersion(3);
         try

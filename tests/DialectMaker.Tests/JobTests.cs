@@ -19,7 +19,7 @@ public class JobTests
         ListView list = Ui.Get<ListView>(main, "listViewJobs");
         Ui.Click(main, "buttonPoll");
         Ui.WaitFor(() => Ui.Get<Button>(main, "buttonPoll").Enabled);
-        list.Items.Cast<ListViewItem>().Single(item => item.Text == job.de).Selected = true;
+        list.Items.Cast<ListViewItem>().Single(item => item.Text == job.Code).Selected = true;
     }
 
     [Fact]
@@ -90,7 +90,7 @@ public class JobTests
         FormMain main = Ui.OpenMain();
         Ui.Get<TextBox>(main, "textBoxInput").Text = new string('字', AppState.TextLimitFree + 1);
         Assert.Equal("Free: a text may have at most 300 characters; this one has 301.", Ui.Message(() => Ui.Click(main, "toolButtonStart")));
-        Assert.Empty(Ui.Await(JobRepository.ks().kx()));
+        Assert.Empty(Ui.Await(JobRepository.GetInstance().GetJobs()));
         Assert.True(Ui.Get<TextBox>(main, "textBoxInput").Enabled);
         main.Close();
     }
@@ -119,15 +119,15 @@ public class JobTests
         SelectJob(main, job);
         Ui.Answer(() => Ui.Click(main, "menuItemDetails"), details =>
         {
-            Ui.WaitFor(() => Ui.Get<TextBox>(details, "tbxJob1").Text == job.de);
-            Assert.Equal(job.de, details.Text);
+            Ui.WaitFor(() => Ui.Get<TextBox>(details, "tbxJob1").Text == job.Code);
+            Assert.Equal(job.Code, details.Text);
             Assert.Equal("你好世界", Ui.Get<TextBox>(details, "tbxJob2").Text);
-            Assert.Equal(job.dr, Ui.Get<TextBox>(details, "tbxJob3").Text);
+            Assert.Equal(job.ShareCode, Ui.Get<TextBox>(details, "tbxJob3").Text);
             Assert.Equal("Cantonese", Ui.Get<Label>(details, "labJob5").Text);
             Assert.Equal("Finished", Ui.Get<ToolStripStatusLabel>(details, "labStatus").Text);
             Ui.Get<TextBox>(details, "tbxJob1").Text = "";
             Ui.Click(details, "buttonReverted");
-            Ui.WaitFor(() => Ui.Get<TextBox>(details, "tbxJob1").Text == job.de);
+            Ui.WaitFor(() => Ui.Get<TextBox>(details, "tbxJob1").Text == job.Code);
             Timer updates = Ui.Get<Timer>(details, "timerUpdateJob");
             Ui.Click(details, "buttonPause");
             Assert.False(updates.Enabled);
@@ -136,12 +136,12 @@ public class JobTests
             Assert.True(updates.Enabled);
             Ui.Answer(() => Ui.Click(details, "buttonCopy"), editor =>
             {
-                Assert.EndsWith(job.de + ".wav", ((FormAudioEditor)editor).AudioFilePath);
+                Assert.EndsWith(job.Code + ".wav", ((FormAudioEditor)editor).AudioFilePath);
                 editor.Close();
             });
             Ui.Answer(() => Ui.Click(details, "buttonFocus"), share =>
             {
-                Assert.Contains(job.dr.Substring(0, 11), Ui.Get<TextBox>(share, "txtContent").Text);
+                Assert.Contains(job.ShareCode.Substring(0, 11), Ui.Get<TextBox>(share, "txtContent").Text);
                 share.Close();
             });
             Ui.ChooseFile(() => Ui.Click(details, "buttonEdit"), Ui.Get<SaveFileDialog>(details, "saveFileDialog"), saved);
@@ -159,7 +159,7 @@ public class JobTests
         FormMain main = Ui.OpenMain();
         SelectJob(main, job);
         Ui.ChooseFile(() => Ui.Click(main, "menuItemExport"), Ui.Get<SaveFileDialog>(main, "saveFileDialog"), saved);
-        Assert.Equal(Ui.Await(Task.Run(() => new System.Net.WebClient().DownloadData($"http://127.0.0.1:18090/output/{job.de}.wav"))), File.ReadAllBytes(saved));
+        Assert.Equal(Ui.Await(Task.Run(() => new System.Net.WebClient().DownloadData($"http://127.0.0.1:18090/output/{job.Code}.wav"))), File.ReadAllBytes(saved));
 
         JobInfo longJob = Server.FinishedJob(LongHakka, 3);
         Assert.True(longJob.Duration > AppState.DurationLimitFree);
@@ -191,7 +191,7 @@ public class JobTests
         {
             TextBox minimal = Ui.Get<TextBox>(editor, "textBoxMinimalSeconds");
             Ui.WaitFor(() => minimal.Text != "0.000");
-            Assert.EndsWith(job.de + ".wav", ((FormAudioEditor)editor).AudioFilePath);
+            Assert.EndsWith(job.Code + ".wav", ((FormAudioEditor)editor).AudioFilePath);
             editor.Close();
         });
         main.Close();
@@ -206,7 +206,7 @@ public class JobTests
         Ui.Answer(() => Ui.Click(main, "menuItemShare"), share =>
         {
             TextBox text = Ui.Get<TextBox>(share, "txtContent");
-            string expected = string.Format(Ui.Text(542).Replace("|", Environment.NewLine), job.dr.Substring(0, 11));
+            string expected = string.Format(Ui.Text(542).Replace("|", Environment.NewLine), job.ShareCode.Substring(0, 11));
             Assert.Equal(expected, text.Text);
             Ui.Click(share, "button_Copy");
             Assert.Equal(expected, Clipboard.GetText());
@@ -270,8 +270,8 @@ public class JobTests
             Assert.Equal(new[] { "job10", "job6", "job2", "job4", "job0", "job8" }, list.Items.Cast<ListViewItem>().Select(item => item.Text));
             Assert.Equal(new[] { "Finished", "Converting", "Finished", "Failed", "Waiting", "Unknown" }, list.Items.Cast<ListViewItem>().Select(item => item.SubItems[2].Text));
             Assert.Equal(new[] { 5, 1, 5, 2, 0, 9 }, list.Items.Cast<ListViewItem>().Select(item => item.ImageIndex));
-            Assert.Equal(new[] { JobState.ef, JobState.Converting, JobState.ef, JobState.Failed, JobState.Waiting, JobState.Converting },
-                Ui.Get<List<JobInfo>>(main, "jobs").Select(job => job.dp).ToArray());
+            Assert.Equal(new[] { JobState.Finished, JobState.Converting, JobState.Finished, JobState.Failed, JobState.Waiting, JobState.Converting },
+                Ui.Get<List<JobInfo>>(main, "jobs").Select(job => job.State).ToArray());
         }
     }
 

@@ -180,7 +180,7 @@ internal static class Ui
     public static FormMain OpenMain()
     {
         FormMain main = new FormMain();
-        if (JobRepository.ks().__nc5cb5352b02412a2fb74f71c())
+        if (JobRepository.GetInstance().IsSignedIn())
         {
             main.Show();
             WaitFor(() => !Get<bool>(main, "firstPaint"));
@@ -277,9 +277,9 @@ internal static class Server
 
     public static void SignOut()
     {
-        if (JobRepository.ks().__nc5cb5352b02412a2fb74f71c())
+        if (JobRepository.GetInstance().IsSignedIn())
         {
-            Assert.True(Ui.Await(JobRepository.ks().__n16de91ec16b843f75f48de99()));
+            Assert.True(Ui.Await(JobRepository.GetInstance().Logout()));
         }
     }
 
@@ -288,10 +288,10 @@ internal static class Server
     /// </summary>
     public static JobInfo FinishedJob(string text, int voice)
     {
-        HashSet<string> known = new HashSet<string>(Ui.Await(JobRepository.ks().kx()).Select(job => job.de));
-        Assert.True(Ui.Await(JobRepository.ks().AddJob(text, voice)));
+        HashSet<string> known = new HashSet<string>(Ui.Await(JobRepository.GetInstance().GetJobs()).Select(job => job.Code));
+        Assert.True(Ui.Await(JobRepository.GetInstance().AddJob(text, voice)));
         JobInfo added = null;
-        Ui.WaitFor(() => (added = Ui.Await(JobRepository.ks().kx()).FirstOrDefault(job => !known.Contains(job.de))).dp == JobState.ef);
+        Ui.WaitFor(() => (added = Ui.Await(JobRepository.GetInstance().GetJobs()).FirstOrDefault(job => !known.Contains(job.Code))).State == JobState.Finished);
         return added;
     }
 }
@@ -304,7 +304,7 @@ internal sealed class FakeServer : IDisposable
 {
     private readonly HttpListener listener = new HttpListener();
 
-    private readonly string previous = Ui.Get<string>(JobRepository.ks(), "server");
+    private readonly string previous = Ui.Get<string>(JobRepository.GetInstance(), "server");
 
     public readonly Dictionary<string, JObject> Replies = new Dictionary<string, JObject>();
 
@@ -314,7 +314,7 @@ internal sealed class FakeServer : IDisposable
         listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         listener.Start();
         Task.Run(Serve);
-        typeof(JobRepository).GetField("server", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(JobRepository.ks(), "http://127.0.0.1:" + port + "/api/");
+        typeof(JobRepository).GetField("server", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(JobRepository.GetInstance(), "http://127.0.0.1:" + port + "/api/");
     }
 
     private async Task Serve()
@@ -341,7 +341,7 @@ internal sealed class FakeServer : IDisposable
 
     public void Dispose()
     {
-        typeof(JobRepository).GetField("server", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(JobRepository.ks(), previous);
+        typeof(JobRepository).GetField("server", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(JobRepository.GetInstance(), previous);
         listener.Close();
     }
 }

@@ -47,10 +47,10 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        string code = CurrentJob.de;
+        string code = CurrentJob.Code;
         // The reload replaces CurrentJob with what the store returns for the same code, and keeps
         // it when the store returns nothing, so a failed lookup loses neither the job nor its code.
-        CurrentJob = await JobRepository.ks().kw(code) ?? CurrentJob;
+        CurrentJob = await JobRepository.GetInstance().GetJob(code) ?? CurrentJob;
         investShowJob();
     }
 
@@ -75,20 +75,20 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        CurrentJob.du = FormMain.GetStateText(CurrentJob.dn);
-        tbxJob1.Text = CurrentJob.de;
+        CurrentJob.StateText = FormMain.GetStateText(CurrentJob.Status);
+        tbxJob1.Text = CurrentJob.Code;
         tbxJob2.Text = CurrentJob.Text;
-        tbxJob3.Text = CurrentJob.dr;
+        tbxJob3.Text = CurrentJob.ShareCode;
         labJob5.Text = CurrentJob.VoiceName;
-        labJob6.Text = CurrentJob.du;
+        labJob6.Text = CurrentJob.StateText;
         labJob7.Text = CurrentJob.Created.ToString();
         labJob8.Text = CurrentJob.Duration.ToString(Config.DecimalFormat);
-        labStatus.Text = CurrentJob.du;
+        labStatus.Text = CurrentJob.StateText;
     }
 
     private Task<string> investAudioPath(string code)
     {
-        return JobRepository.ks().DownloadAudio(code, investProgress);
+        return JobRepository.GetInstance().DownloadAudio(code, investProgress);
     }
 
     private void investProgress(double value)
@@ -122,7 +122,7 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        string value = await investAudioPath(CurrentJob.de);
+        string value = await investAudioPath(CurrentJob.Code);
         if (value == null)
         {
             return;
@@ -148,7 +148,7 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        string audioPath = await investAudioPath(CurrentJob.de);
+        string audioPath = await investAudioPath(CurrentJob.Code);
         if (audioPath != null)
         {
             FormMain.SaveAudio(CurrentJob, audioPath, saveFileDialog);
@@ -161,7 +161,7 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        string peerCode = CurrentJob.dr;
+        string peerCode = CurrentJob.ShareCode;
         if (peerCode == StringPool.GetString2())
         {
             return;

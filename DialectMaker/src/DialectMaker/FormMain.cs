@@ -203,10 +203,10 @@ namespace DialectMaker
             listViewJobs.Items.Clear();
             foreach (JobInfo job in jobs)
             {
-                listViewJobs.Items.Add(new ListViewItem(new[] { job.de, job.VoiceName, job.du, job.Created.ToString() }, job.dn));
+                listViewJobs.Items.Add(new ListViewItem(new[] { job.Code, job.VoiceName, job.StateText, job.Created.ToString() }, job.Status));
             }
 
-            if (!jobs.Exists(job => job.dp == JobState.Waiting || job.dp == JobState.Converting))
+            if (!jobs.Exists(job => job.State == JobState.Waiting || job.State == JobState.Converting))
             {
                 SetBusy(false);
             }
@@ -242,7 +242,7 @@ namespace DialectMaker
 
             currentText = textBoxInput.Text;
             MemberEntry voice = menuTextItems.ElementAtOrDefault(comboBoxDialect.SelectedIndex);
-            if (!await JobRepository.ks().AddJob(currentText, voice?.__nabfbd10daf8965c8860b3582 ?? 0))
+            if (!await JobRepository.GetInstance().AddJob(currentText, voice?.Id ?? 0))
             {
                 return;
             }
@@ -272,7 +272,7 @@ namespace DialectMaker
 
         private Task<string> ReadTextAsync(string code)
         {
-            return JobRepository.ks().DownloadAudio(code, SetProgress);
+            return JobRepository.GetInstance().DownloadAudio(code, SetProgress);
         }
 
 
@@ -289,7 +289,7 @@ namespace DialectMaker
                 return;
             }
 
-            dialog.FileName = job.de + Path.GetExtension(audioPath);
+            dialog.FileName = job.Code + Path.GetExtension(audioPath);
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 File.Copy(audioPath, dialog.FileName, true);
@@ -334,9 +334,9 @@ namespace DialectMaker
                 return;
             }
 
-            menuItemExport.Enabled = job.dp == JobState.ef;
-            menuItemEditAudio.Enabled = job.dp == JobState.ef;
-            menuItemShare.Enabled = job.dr != StringPool.GetString2();
+            menuItemExport.Enabled = job.State == JobState.Finished;
+            menuItemEditAudio.Enabled = job.State == JobState.Finished;
+            menuItemShare.Enabled = job.ShareCode != StringPool.GetString2();
         }
 
 
@@ -348,7 +348,7 @@ namespace DialectMaker
                 return;
             }
 
-            string audioPath = await ReadTextAsync(job.de);
+            string audioPath = await ReadTextAsync(job.Code);
             if (audioPath != null)
             {
                 SaveAudio(job, audioPath, saveFileDialog);
@@ -365,7 +365,7 @@ namespace DialectMaker
             }
 
             textBoxInput.Text = job.Text;
-            comboBoxDialect.SelectedIndex = menuTextItems.FindIndex(voice => voice.__nabfbd10daf8965c8860b3582 == job.VoiceId);
+            comboBoxDialect.SelectedIndex = menuTextItems.FindIndex(voice => voice.Id == job.VoiceId);
         }
 
 
@@ -443,7 +443,7 @@ namespace DialectMaker
         /// </summary>
         private void UpdateAccountInfo()
         {
-            if (!JobRepository.ks().__nc5cb5352b02412a2fb74f71c())
+            if (!JobRepository.GetInstance().IsSignedIn())
             {
                 linkLabelUser.Text = AppState.Instance.Localize(StringPool.GetString235());
                 labelMembership.Visible = false;
@@ -454,16 +454,16 @@ namespace DialectMaker
             labelMembership.Visible = true;
             buttonUpgrade.Visible = true;
 
-            string userName = JobRepository.ks().__n6754f903db2cbd6d16f962a7().__n21c067dc6baf8054608a6d16;
+            string userName = JobRepository.GetInstance().GetUser().Name;
             string userFormat = AppState.Instance.Localize(StringPool.GetString236());
             string userExtra = AppState.Instance.GetVersionText();
             linkLabelUser.Text = string.Format(userFormat, userName, userExtra);
 
             int memberType = AppState.Instance.GetMemberVersion();
-            int level = JobService.jz().ka(memberType);
+            int level = JobService.GetInstance().GetLevel(memberType);
 
             // The free level shows only the level name, with no expiry date. Every other level shows
-            // its name together with the expiry returned by kd.
+            // its name together with the expiry returned by GetExpiryText.
             if (level == AppState.LevelFree)
             {
                 labelMembership.Text = AppState.Instance.GetLevelName(level);
@@ -472,7 +472,7 @@ namespace DialectMaker
             }
 
             string levelName = AppState.Instance.GetLevelName(level);
-            string expiry = JobService.jz().kd(memberType);
+            string expiry = JobService.GetInstance().GetExpiryText(memberType);
             labelMembership.Text = string.Format(AppState.Instance.Localize(StringPool.GetString238()), levelName, expiry);
             buttonUpgrade.Text = AppState.Instance.Localize(StringPool.GetString239());
         }
@@ -485,7 +485,7 @@ namespace DialectMaker
         private async Task LoadUserJobs()
         {
             menuTextItems.Clear();
-            menuTextItems.AddRange(await JobRepository.ks().ku());
+            menuTextItems.AddRange(await JobRepository.GetInstance().GetVoices());
         }
 
 
@@ -497,17 +497,17 @@ namespace DialectMaker
             // first.
             jobs.Clear();
 
-            List<JobInfo> result = await JobRepository.ks().kx();
+            List<JobInfo> result = await JobRepository.GetInstance().GetJobs();
 
             if (result != null)
             {
                 foreach (JobInfo job in result)
                 {
-                    // du holds the display text for state dn. The details dialog passes it on as
-                    // JobCode, so it must be set before any job reaches the list.
-                    job.du = GetStateText(job.dn);
+                    // StateText holds the display text for the Status code. The details dialog passes
+                    // it on as JobCode, so it must be set before any job reaches the list.
+                    job.StateText = GetStateText(job.Status);
 
-                    if (job.dp != JobState.ef)
+                    if (job.State != JobState.Finished)
                     {
                         allFinished = false;
                     }
@@ -515,13 +515,13 @@ namespace DialectMaker
                     jobs.Add(job);
                 }
 
-                // Sorts newest first by df: a job with a larger df goes ahead of one with a
-                // smaller df. This order has to match the order the list view rows are built in,
+                // Sorts newest first by CreateTime: a job created later goes ahead of one created
+                // earlier. This order has to match the order the list view rows are built in,
                 // because handlers map a selected row index straight into jobs.
-                jobs.Sort((left, right) => right.df.CompareTo(left.df));
+                jobs.Sort((left, right) => right.CreateTime.CompareTo(left.CreateTime));
             }
 
-            // The timer stops only when every returned job is in state ef. A null result adds no
+            // The timer stops only when every returned job is in state Finished. A null result adds no
             // jobs and leaves allFinished true, so a failed fetch also stops an active timer.
             if (timerRefresh.Enabled && allFinished)
             {
@@ -663,14 +663,14 @@ namespace DialectMaker
 
         /// <summary>
         /// The modal dialog blocks until it closes. Member data is then reloaded before the labels
-        /// are redrawn, so they show the state after login. Being async void, any exception from ka
-        /// or Poll goes to the UI synchronization context and not to the caller.
+        /// are redrawn, so they show the state after login. Being async void, any exception from
+        /// Reload or Poll goes to the UI synchronization context and not to the caller.
         /// </summary>
         private async void ShowLogin()
         {
             new FormMemberLoginLORMETOR().ShowDialog();
 
-            await JobService.jz().ka();
+            await JobService.GetInstance().Reload();
 
             UpdateAccountInfo();
 
@@ -686,7 +686,7 @@ namespace DialectMaker
         {
             new FormMemberInfoLORMETOR().ShowDialog();
 
-            await JobService.jz().ka();
+            await JobService.GetInstance().Reload();
 
             UpdateAccountInfo();
 
@@ -699,7 +699,7 @@ namespace DialectMaker
         /// </summary>
         private void ShowAccount()
         {
-            if (!JobRepository.ks().__nc5cb5352b02412a2fb74f71c())
+            if (!JobRepository.GetInstance().IsSignedIn())
             {
                 ShowLogin();
                 return;
@@ -769,7 +769,7 @@ namespace DialectMaker
         {
             int length = textBoxInput.Text.Length;
             int memberType = AppState.Instance.GetMemberVersion();
-            int level = JobService.jz().ka(memberType);
+            int level = JobService.GetInstance().GetLevel(memberType);
             string levelName = AppState.Instance.GetLevelName(level);
 
             int limit;
@@ -811,7 +811,7 @@ namespace DialectMaker
         internal static Tuple<bool, string> CheckDuration(double duration)
         {
             int memberType = AppState.Instance.GetMemberVersion();
-            int level = JobService.jz().ka(memberType);
+            int level = JobService.GetInstance().GetLevel(memberType);
             string levelName = AppState.Instance.GetLevelName(level);
 
             int limit;
@@ -978,7 +978,7 @@ namespace DialectMaker
 
         private void buttonSubmit_Click(object sender, EventArgs e)
         {
-            if (!JobRepository.ks().__nc5cb5352b02412a2fb74f71c())
+            if (!JobRepository.GetInstance().IsSignedIn())
             {
                 ShowLogin();
                 return;
@@ -1005,7 +1005,7 @@ namespace DialectMaker
             // Showing login does not stop the rest of this handler. ShowLogin is async void and
             // returns at its first await, so the startup token step can start before the refreshed
             // account state is in.
-            if (!JobRepository.ks().__nc5cb5352b02412a2fb74f71c())
+            if (!JobRepository.GetInstance().IsSignedIn())
             {
                 ShowLogin();
             }
@@ -1016,7 +1016,7 @@ namespace DialectMaker
             }
 
             // Sent only when the flag from GetAutoFlow is set.
-            await JobRepository.ks().kt(startupToken);
+            await JobRepository.GetInstance().ReportStart(startupToken);
         }
 
 
@@ -1080,7 +1080,7 @@ namespace DialectMaker
                 return;
             }
 
-            string title = jobs[index].de;
+            string title = jobs[index].Code;
             // A null result means no audio file is available for this title, and the editor is not
             // opened.
             string audioPath = await ReadTextAsync(title);
@@ -1108,7 +1108,7 @@ namespace DialectMaker
                 return;
             }
 
-            string shareCode = jobs[index].dr;
+            string shareCode = jobs[index].ShareCode;
 
             // A job whose share code equals StringPool.GetString2() has nothing to share, so no
             // dialog opens.
@@ -1147,7 +1147,7 @@ namespace DialectMaker
         {
             new FormProGB().ShowDialog();
 
-            await JobService.jz().ka();
+            await JobService.GetInstance().Reload();
 
             UpdateAccountInfo();
         }
@@ -1191,8 +1191,8 @@ namespace DialectMaker
             JobInfo job = jobs[index];
             FormJobDetails details = new FormJobDetails();
             details.CurrentJob = job;
-            details.JobTitle = job.de;
-            details.JobCode = job.du;
+            details.JobTitle = job.Code;
+            details.JobCode = job.StateText;
             details.ShowDialog();
         }
 

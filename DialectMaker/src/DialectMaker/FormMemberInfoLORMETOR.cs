@@ -37,20 +37,20 @@ namespace DialectMaker
         {
             // Returns before any label is set when this check fails, so the designer text stays in
             // place.
-            if (!JobRepository.ks().__nc5cb5352b02412a2fb74f71c())
+            if (!JobRepository.GetInstance().IsSignedIn())
             {
                 return;
             }
-            await JobService.jz().ka();
-            __n9302ba54172cedf06896cf1f info = JobRepository.ks().__n6754f903db2cbd6d16f962a7();
-            this.labelUserId.Text = info.__nabfbd10daf8965c8860b3582;
-            this.labelUserName.Text = info.__n21c067dc6baf8054608a6d16;
-            this.labelNameLabel.Text = info.__n52971bcba71a75792dbd36ac;
-            this.labelOrgLabel.Text = info.__n5b09f1760f9afd982528ff0e;
+            await JobService.GetInstance().Reload();
+            UserInfo info = JobRepository.GetInstance().GetUser();
+            this.labelUserId.Text = info.Id;
+            this.labelUserName.Text = info.Name;
+            this.labelNameLabel.Text = info.RealName;
+            this.labelOrgLabel.Text = info.Phone;
             int languageIndex = AppState.Instance.GetMemberVersion();
             // When the current language maps to the default value AppState.LevelFree, the list holds only
             // that one entry and is locked, so the user cannot switch away from it.
-            if (JobService.jz().ka(languageIndex) == AppState.LevelFree)
+            if (JobService.GetInstance().GetLevel(languageIndex) == AppState.LevelFree)
             {
                 string s2 = AppState.Instance.Localize(StringPool.GetString237());
                 this.button4.Text = s2;
@@ -65,20 +65,20 @@ namespace DialectMaker
             {
                 string s3 = AppState.Instance.Localize(StringPool.GetString239());
                 this.button4.Text = s3;
-                List<MemberEntry> langInfoList = JobService.jz().kb();
-                MemberEntry langInfoFromIndex = JobService.jz().jz(languageIndex);
+                List<MemberEntry> langInfoList = JobService.GetInstance().GetLicences();
+                MemberEntry langInfoFromIndex = JobService.GetInstance().FindLicence(languageIndex);
                 int num = -1;
                 this.comboBoxUserVersion.Items.Clear();
                 for (int i = 0; i < langInfoList.Count; i++)
                 {
                     MemberEntry entry = langInfoList[i];
-                    int id = entry.__nabfbd10daf8965c8860b3582;
+                    int id = entry.Id;
                     int langIndex = AppState.Instance.GetProductLevel(id);
                     string langText = AppState.Instance.GetLevelName(langIndex);
-                    int? currentId = langInfoFromIndex?.__nabfbd10daf8965c8860b3582;
-                    // currentId is null when jz returns no entry, and an int compared with a null
-                    // int? is never equal, so no row is marked current.
-                    if (entry.__nabfbd10daf8965c8860b3582 == currentId)
+                    int? currentId = langInfoFromIndex?.Id;
+                    // currentId is null when FindLicence returns no entry, and an int compared with a
+                    // null int? is never equal, so no row is marked current.
+                    if (entry.Id == currentId)
                     {
                         num = i;
                     }
@@ -91,7 +91,7 @@ namespace DialectMaker
                     this.comboBoxUserVersion.SelectedIndex = num;
                 }
             }
-            string langText2 = JobService.jz().kd(languageIndex);
+            string langText2 = JobService.GetInstance().GetExpiryText(languageIndex);
             this.labelOrgType.Text = langText2;
         }
 
@@ -104,7 +104,7 @@ namespace DialectMaker
         {
             // The link label's click is wired to this same handler, so both controls run this
             // operation.
-            bool opResult = await JobRepository.ks().__n16de91ec16b843f75f48de99();
+            bool opResult = await JobRepository.GetInstance().Logout();
             if (opResult)
             {
                 base.Close();
@@ -137,15 +137,15 @@ namespace DialectMaker
             int selectedIndex = this.comboBoxUserVersion.SelectedIndex;
             if (selectedIndex >= 0)
             {
-                List<MemberEntry> entries = JobService.jz().kb();
-                // Combo rows are matched to kb() by position, so this assumes kb() returns the
+                List<MemberEntry> entries = JobService.GetInstance().GetLicences();
+                // Combo rows are matched to GetLicences() by position, so this assumes it returns the
                 // same list, in the same order, as when LoadMemberInfo filled the combo.
                 if (selectedIndex < entries.Count)
                 {
-                    int num = entries[selectedIndex].__nabfbd10daf8965c8860b3582;
+                    int num = entries[selectedIndex].Id;
                     // Applied as soon as the selection changes, before the dialog is confirmed.
                     AppState.Instance.SetMemberVersion(num);
-                    string languageInfoText = JobService.jz().kd(num);
+                    string languageInfoText = JobService.GetInstance().GetExpiryText(num);
                     this.labelOrgType.Text = languageInfoText;
                 }
             }

@@ -18,7 +18,7 @@ public partial class FormMemberLoginLORMETORWechat : Form
 
         private async void FormMemberLoginLORMETORWechat_Load(object sender, EventArgs e)
         {
-            session = await JobRepository.ks().BeginWechatLogin();
+            session = await JobRepository.GetInstance().BeginWechatLogin();
             if (session == null)
             {
                 base.Close();
@@ -32,7 +32,7 @@ public partial class FormMemberLoginLORMETORWechat : Form
         {
             // The timer waits while a check is under way, so checks never overlap.
             this.timerCheck.Enabled = false;
-            if (await JobRepository.ks().CheckWechatLogin(session))
+            if (await JobRepository.GetInstance().CheckWechatLogin(session))
             {
                 base.Close();
                 return;

@@ -24,7 +24,7 @@ public partial class FormProGB : Form
 
         private void buttonBuy_Click(object sender, EventArgs e)
         {
-            AppState.Instance.OpenOrderPage(JobRepository.ks().__n6754f903db2cbd6d16f962a7().__nabfbd10daf8965c8860b3582);
+            AppState.Instance.OpenOrderPage(JobRepository.GetInstance().GetUser().Id);
             base.Close();
         }
 

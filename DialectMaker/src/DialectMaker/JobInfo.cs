@@ -4,14 +4,14 @@ using Newtonsoft.Json.Linq;
 namespace DialectMaker
 {
     /// <summary>
-    /// The coarse state of a job; ef is finished.
+    /// The coarse state of a job.
     /// </summary>
     public enum JobState
     {
         Waiting,
         Converting,
         Failed,
-        ef
+        Finished
     }
 
     /// <summary>
@@ -19,17 +19,17 @@ namespace DialectMaker
     /// </summary>
     public class JobInfo
     {
-        public string de;
+        public string Code;
 
-        public long df;
+        public long CreateTime;
 
-        public int dn;
+        public int Status;
 
-        public JobState dp;
+        public JobState State;
 
-        public string dr;
+        public string ShareCode;
 
-        public string du;
+        public string StateText;
 
         public string Text;
 
@@ -43,13 +43,13 @@ namespace DialectMaker
 
         internal JobInfo(JToken job)
         {
-            de = (string)job[StringPool.GetString651()];
-            df = (long)job[StringPool.GetString657()];
-            Created = DateTimeOffset.FromUnixTimeSeconds(df).LocalDateTime;
-            dn = (int)job[StringPool.GetString658()];
-            dp = dn == 5 ? JobState.ef : dn == 2 ? JobState.Failed : dn == 0 ? JobState.Waiting : JobState.Converting;
+            Code = (string)job[StringPool.GetString651()];
+            CreateTime = (long)job[StringPool.GetString657()];
+            Created = DateTimeOffset.FromUnixTimeSeconds(CreateTime).LocalDateTime;
+            Status = (int)job[StringPool.GetString658()];
+            State = Status == 5 ? JobState.Finished : Status == 2 ? JobState.Failed : Status == 0 ? JobState.Waiting : JobState.Converting;
             string shareCode = (string)job[StringPool.GetString661()];
-            dr = string.IsNullOrEmpty(shareCode) ? StringPool.GetString2() : shareCode;
+            ShareCode = string.IsNullOrEmpty(shareCode) ? StringPool.GetString2() : shareCode;
             Text = (string)job[StringPool.GetString649()];
             VoiceId = (int)job[StringPool.GetString650()];
             VoiceName = (string)job[StringPool.GetString659()];

@@ -22,26 +22,21 @@ namespace DialectMaker
 
         private string token;
 
-        private __n9302ba54172cedf06896cf1f user;
+        private UserInfo user;
 
         private bool wechatSucceeded;
-
-        public static JobRepository ks()
-        {
-            return instance;
-        }
 
         public static JobRepository GetInstance()
         {
             return instance;
         }
 
-        public bool __nc5cb5352b02412a2fb74f71c()
+        public bool IsSignedIn()
         {
             return token != null;
         }
 
-        public __n9302ba54172cedf06896cf1f __n6754f903db2cbd6d16f962a7()
+        public UserInfo GetUser()
         {
             return user;
         }
@@ -96,12 +91,12 @@ namespace DialectMaker
 
             JToken data = reply[StringPool.GetString642()];
             token = (string)reply[StringPool.GetString641()];
-            user = new __n9302ba54172cedf06896cf1f
+            user = new UserInfo
             {
-                __nabfbd10daf8965c8860b3582 = (string)data[StringPool.GetString643()],
-                __n21c067dc6baf8054608a6d16 = (string)data[StringPool.GetString644()],
-                __n52971bcba71a75792dbd36ac = (string)data[StringPool.GetString645()],
-                __n5b09f1760f9afd982528ff0e = (string)data[StringPool.GetString646()]
+                Id = (string)data[StringPool.GetString643()],
+                Name = (string)data[StringPool.GetString644()],
+                RealName = (string)data[StringPool.GetString645()],
+                Phone = (string)data[StringPool.GetString646()]
             };
             return true;
         }
@@ -142,7 +137,7 @@ namespace DialectMaker
             return wechatSucceeded;
         }
 
-        public async Task<bool> __n16de91ec16b843f75f48de99()
+        public async Task<bool> Logout()
         {
             if (await Post(StringPool.GetString631(), new JObject(), false) == null)
             {
@@ -159,7 +154,7 @@ namespace DialectMaker
             JObject reply = await Post(StringPool.GetString632(), new JObject(), false);
             return reply == null ? new List<MemberEntry>() : reply[StringPool.GetString632()].Select(licence => new MemberEntry
             {
-                __nabfbd10daf8965c8860b3582 = (int)licence[StringPool.GetString643()],
+                Id = (int)licence[StringPool.GetString643()],
                 Expiry = (DateTime)licence[StringPool.GetString648()]
             }).ToList();
         }
@@ -167,7 +162,7 @@ namespace DialectMaker
         /// <summary>
         /// Reports the program's start under this run's token.
         /// </summary>
-        public async Task kt(string runToken)
+        public async Task ReportStart(string runToken)
         {
             await Post(StringPool.GetString638(), new JObject { [StringPool.GetString653()] = runToken }, false);
         }
@@ -175,12 +170,12 @@ namespace DialectMaker
         /// <summary>
         /// The dialect voices; none when the request fails.
         /// </summary>
-        public async Task<List<MemberEntry>> ku()
+        public async Task<List<MemberEntry>> GetVoices()
         {
             JObject reply = await Post(StringPool.GetString633(), new JObject(), false);
             return reply == null ? new List<MemberEntry>() : reply[StringPool.GetString633()].Select(voice => new MemberEntry
             {
-                __nabfbd10daf8965c8860b3582 = (int)voice[StringPool.GetString643()],
+                Id = (int)voice[StringPool.GetString643()],
                 Name = (string)voice[StringPool.GetString644()]
             }).ToList();
         }
@@ -188,7 +183,7 @@ namespace DialectMaker
         /// <summary>
         /// The user's jobs, or null when the request fails.
         /// </summary>
-        public async Task<List<JobInfo>> kx()
+        public async Task<List<JobInfo>> GetJobs()
         {
             JObject reply = await Post(StringPool.GetString635(), new JObject(), false);
             return reply?[StringPool.GetString635()].Select(job => new JobInfo(job)).ToList();
@@ -197,7 +192,7 @@ namespace DialectMaker
         /// <summary>
         /// One job, or null when it is unknown.
         /// </summary>
-        public async Task<JobInfo> kw(string code)
+        public async Task<JobInfo> GetJob(string code)
         {
             JObject reply = await Post(StringPool.GetString636(), new JObject { [StringPool.GetString651()] = code }, false);
             return reply == null ? null : new JobInfo(reply[StringPool.GetString636()]);

@@ -13,7 +13,7 @@ namespace DialectMaker
 
         private List<MemberEntry> licences = new List<MemberEntry>();
 
-        public static JobService jz()
+        public static JobService GetInstance()
         {
             return instance;
         }
@@ -21,37 +21,37 @@ namespace DialectMaker
         /// <summary>
         /// Reloads the licences from the server; none when signed out.
         /// </summary>
-        public async Task ka()
+        public async Task Reload()
         {
-            licences = JobRepository.ks().__nc5cb5352b02412a2fb74f71c() ? await JobRepository.ks().Licenses() : new List<MemberEntry>();
+            licences = JobRepository.GetInstance().IsSignedIn() ? await JobRepository.GetInstance().Licenses() : new List<MemberEntry>();
         }
 
-        public List<MemberEntry> kb()
+        public List<MemberEntry> GetLicences()
         {
             return licences;
         }
 
-        public MemberEntry jz(int id)
+        public MemberEntry FindLicence(int id)
         {
-            return licences.Find(licence => licence.__nabfbd10daf8965c8860b3582 == id);
+            return licences.Find(licence => licence.Id == id);
         }
 
         /// <summary>
         /// The level of the chosen member version: the level of its licence while that is valid,
         /// else the free level.
         /// </summary>
-        public int ka(int memberType)
+        public int GetLevel(int memberType)
         {
-            MemberEntry licence = jz(memberType);
-            return licence != null && licence.Expiry > DateTime.Now ? AppState.Instance.GetProductLevel(licence.__nabfbd10daf8965c8860b3582) : AppState.LevelFree;
+            MemberEntry licence = FindLicence(memberType);
+            return licence != null && licence.Expiry > DateTime.Now ? AppState.Instance.GetProductLevel(licence.Id) : AppState.LevelFree;
         }
 
         /// <summary>
         /// The expiry date of the chosen member version's licence as text.
         /// </summary>
-        public string kd(int memberType)
+        public string GetExpiryText(int memberType)
         {
-            MemberEntry licence = jz(memberType);
+            MemberEntry licence = FindLicence(memberType);
             return licence == null ? AppState.Instance.Localize(StringPool.GetString621()) : licence.Expiry.ToShortDateString();
         }
     }

@@ -13,7 +13,7 @@ namespace DialectMaker
     {
         public Task<bool> Login(string userName, string password)
         {
-            return JobRepository.ks().Login(userName, password);
+            return JobRepository.GetInstance().Login(userName, password);
         }
     }
 
@@ -24,7 +24,7 @@ namespace DialectMaker
     {
         public async Task<GetMobileValidateCodeResult> GetValidateCode(string phone)
         {
-            bool sent = await JobRepository.ks().SendCode(phone);
+            bool sent = await JobRepository.GetInstance().SendCode(phone);
             return sent ? GetMobileValidateCodeResult.ValidateCodeSuccess : GetMobileValidateCodeResult.ValidateCodeFailed;
         }
     }
@@ -36,7 +36,7 @@ namespace DialectMaker
     {
         public Task<bool> Register(string phone, string code)
         {
-            return JobRepository.ks().Register(phone, code);
+            return JobRepository.GetInstance().Register(phone, code);
         }
     }
 }

@@ -6,7 +6,7 @@ namespace MenuTextResources
     /// </summary>
     public class MemberEntry
     {
-        public int __nabfbd10daf8965c8860b3582;
+        public int Id;
 
         public string Name;
 
@@ -16,14 +16,14 @@ namespace MenuTextResources
     /// <summary>
     /// The signed-in user as the server describes it.
     /// </summary>
-    public class __n9302ba54172cedf06896cf1f
+    public class UserInfo
     {
-        public string __nabfbd10daf8965c8860b3582;
+        public string Id;
 
-        public string __n21c067dc6baf8054608a6d16;
+        public string Name;
 
-        public string __n52971bcba71a75792dbd36ac;
+        public string RealName;
 
-        public string __n5b09f1760f9afd982528ff0e;
+        public string Phone;
     }
 }
