@@ -53,14 +53,13 @@ public partial class FormAudioEditor : Form
 
     private void PopulateLinkLabel()
     {
-        string author  = AppState.GetInstance().GetString(StringPool.GetString103());
-        string text = string.Format(AppState.GetInstance().GetFormattedString(StringPool.GetString104()), author);
-        linkLabelGTAudioEditor.Text = text;
+        string author = AppState.Instance.GetString(StringPool.GetString103());
+        linkLabelGTAudioEditor.Text = string.Format(AppState.Instance.Localize(StringPool.GetString104()), author);
     }
 
     private void LinkLabelGTAudioEditor_LinkClicked(object? sender, LinkLabelLinkClickedEventArgs e)
     {
-        AppState.GetInstance().OpenBrowserWithURL();
+        AppState.Instance.OpenBrowserWithURL();
     }
 
     private async void FormAudioEditor_Load(object? sender, EventArgs e)

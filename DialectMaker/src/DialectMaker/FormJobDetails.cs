@@ -12,11 +12,11 @@ public partial class FormJobDetails : Form
 
     public string JobTitle;
 
-    public string JobCode;
+    public string JobStateText;
 
     private int tally;
 
-    private int interval = 10;
+    private int maxTicks = 10;
 
     #region 加载窗口构造函数负责初始化窗口
 
@@ -31,8 +31,8 @@ public partial class FormJobDetails : Form
 
     private async void FormJobDetails_Load(object sender, EventArgs e)
     {
-        investScaling();
-        await investConfigures();
+        ApplyDpiScale();
+        await ReloadJob();
         // Polling starts only after the first load has finished.
         timerUpdateJob.Enabled = true;
     }
@@ -41,24 +41,23 @@ public partial class FormJobDetails : Form
 
     #region 方法负责直接调用本地和网络接口
 
-    private async Task investConfigures()
+    private async Task ReloadJob()
     {
         if (CurrentJob == null)
         {
             return;
         }
-        string code = CurrentJob.Code;
         // The reload replaces CurrentJob with what the store returns for the same code, and keeps
         // it when the store returns nothing, so a failed lookup loses neither the job nor its code.
-        CurrentJob = await JobRepository.GetInstance().GetJob(code) ?? CurrentJob;
-        investShowJob();
+        CurrentJob = await JobRepository.GetInstance().GetJob(CurrentJob.Code) ?? CurrentJob;
+        ShowJob();
     }
 
     /// <summary>
     /// The four buttons take their icons from imageList1, imageList3 or imageList2 (16, 24, 32
     /// pixels) by the screen's scale.
     /// </summary>
-    private void investScaling()
+    private void ApplyDpiScale()
     {
         int scale = AppState.DpiScale(this);
         ImageList images = scale == 1 ? imageList1 : scale == 2 ? imageList3 : imageList2;
@@ -68,7 +67,7 @@ public partial class FormJobDetails : Form
         buttonEdit.ImageList = images;
     }
 
-    private void investShowJob()
+    private void ShowJob()
     {
         Text = JobTitle;
         if (CurrentJob == null)
@@ -86,18 +85,18 @@ public partial class FormJobDetails : Form
         labStatus.Text = CurrentJob.StateText;
     }
 
-    private Task<string> investAudioPath(string code)
+    private Task<string> DownloadAudio(string code)
     {
-        return JobRepository.GetInstance().DownloadAudio(code, investProgress);
+        return JobRepository.GetInstance().DownloadAudio(code, SetProgress);
     }
 
-    private void investProgress(double value)
+    private void SetProgress(double value)
     {
         // The progress value may arrive from a non-UI thread, so the call is marshalled to the UI
         // thread before the bar is touched.
         if (InvokeRequired)
         {
-            Invoke(new Action<double>(investProgress), value);
+            Invoke(new Action<double>(SetProgress), value);
             return;
         }
         pgbJobProgress.Value = (int)value;
@@ -112,7 +111,7 @@ public partial class FormJobDetails : Form
         // The button stays disabled while the reload is awaited, so repeated clicks cannot start
         // overlapping reloads.
         buttonReverted.Enabled = false;
-        await investConfigures();
+        await ReloadJob();
         buttonReverted.Enabled = true;
     }
 
@@ -122,12 +121,12 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        string value = await investAudioPath(CurrentJob.Code);
-        if (value == null)
+        string audioPath = await DownloadAudio(CurrentJob.Code);
+        if (audioPath == null)
         {
             return;
         }
-        using (FormAudioEditor editor = new FormAudioEditor { AudioFilePath = value })
+        using (FormAudioEditor editor = new FormAudioEditor { AudioFilePath = audioPath })
         {
             editor.ShowDialog();
         }
@@ -148,7 +147,7 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        string audioPath = await investAudioPath(CurrentJob.Code);
+        string audioPath = await DownloadAudio(CurrentJob.Code);
         if (audioPath != null)
         {
             FormMain.SaveAudio(CurrentJob, audioPath, saveFileDialog);
@@ -161,36 +160,36 @@ public partial class FormJobDetails : Form
         {
             return;
         }
-        string peerCode = CurrentJob.ShareCode;
-        if (peerCode == StringPool.GetString2())
+        string shareCode = CurrentJob.ShareCode;
+        if (shareCode == StringPool.GetString2())
         {
             return;
         }
-        using (FormShareMusic share = new FormShareMusic { ShareCode = peerCode })
+        using (FormShareMusic share = new FormShareMusic { ShareCode = shareCode })
         {
             share.ShowDialog();
         }
     }
 
     /// <summary>
-    /// Each tick first counts toward a limit; with the 60000 ms interval and interval = 10, the
+    /// Each tick first counts toward a limit; with the 60000 ms interval and maxTicks = 10, the
     /// eleventh tick stops the timer and resets tally, so polling lasts about eleven minutes. That
     /// final tick still reloads.
     /// </summary>
     private async void timerUpdateJob_Tick(object sender, EventArgs e)
     {
         tally++;
-        if (tally > interval)
+        if (tally > maxTicks)
         {
             timerUpdateJob.Enabled = false;
             tally = 0;
         }
-        await investConfigures();
+        await ReloadJob();
     }
 
     private void FormJobDetails_DpiChanged(object sender, DpiChangedEventArgs e)
     {
-        investScaling();
+        ApplyDpiScale();
     }
 
     #endregion

@@ -127,7 +127,7 @@ namespace DialectMaker
         private ToolStripMenuItem menuItemAudioEditor;
         private ToolStripMenuItem menuItemMore02;
         private ToolStripSeparator menuSeparatorMore1;
-        private List<MemberEntry> menuTextItems;
+        private List<MemberEntry> voices;
         private int runState;
 
 
@@ -136,7 +136,7 @@ namespace DialectMaker
             InitializeComponent();
             firstPaint = true;
             jobs = new List<JobInfo>();
-            menuTextItems = new List<MemberEntry>();
+            voices = new List<MemberEntry>();
             maxRetries = 3;
             startupToken = Guid.NewGuid().ToString();
         }
@@ -179,9 +179,9 @@ namespace DialectMaker
         /// </summary>
         private async void RefreshList()
         {
-            await LoadUserJobs();
+            await LoadVoices();
             comboBoxDialect.Items.Clear();
-            foreach (MemberEntry voice in menuTextItems)
+            foreach (MemberEntry voice in voices)
             {
                 comboBoxDialect.Items.Add(voice.Name);
             }
@@ -225,7 +225,7 @@ namespace DialectMaker
         /// Start and Stop both come here: while running it stops waiting; else it submits the text
         /// with the chosen voice and waits for the jobs.
         /// </summary>
-        private async void ReloadData()
+        private async void SubmitOrStop()
         {
             if (runState == StateRunning)
             {
@@ -241,7 +241,7 @@ namespace DialectMaker
             }
 
             currentText = textBoxInput.Text;
-            MemberEntry voice = menuTextItems.ElementAtOrDefault(comboBoxDialect.SelectedIndex);
+            MemberEntry voice = voices.ElementAtOrDefault(comboBoxDialect.SelectedIndex);
             if (!await JobRepository.GetInstance().AddJob(currentText, voice?.Id ?? 0))
             {
                 return;
@@ -270,7 +270,7 @@ namespace DialectMaker
         }
 
 
-        private Task<string> ReadTextAsync(string code)
+        private Task<string> DownloadAudio(string code)
         {
             return JobRepository.GetInstance().DownloadAudio(code, SetProgress);
         }
@@ -348,7 +348,7 @@ namespace DialectMaker
                 return;
             }
 
-            string audioPath = await ReadTextAsync(job.Code);
+            string audioPath = await DownloadAudio(job.Code);
             if (audioPath != null)
             {
                 SaveAudio(job, audioPath, saveFileDialog);
@@ -365,7 +365,7 @@ namespace DialectMaker
             }
 
             textBoxInput.Text = job.Text;
-            comboBoxDialect.SelectedIndex = menuTextItems.FindIndex(voice => voice.Id == job.VoiceId);
+            comboBoxDialect.SelectedIndex = voices.FindIndex(voice => voice.Id == job.VoiceId);
         }
 
 
@@ -381,7 +381,7 @@ namespace DialectMaker
         }
 
 
-        private void ShowExtraFunction()
+        private void ShowAudioEditor()
         {
             new FormAudioEditor() { AudioFilePath = null }.ShowDialog();
         }
@@ -482,10 +482,10 @@ namespace DialectMaker
         /// Clears the list before refilling it, so calling this again replaces the entries and does
         /// not add duplicates.
         /// </summary>
-        private async Task LoadUserJobs()
+        private async Task LoadVoices()
         {
-            menuTextItems.Clear();
-            menuTextItems.AddRange(await JobRepository.GetInstance().GetVoices());
+            voices.Clear();
+            voices.AddRange(await JobRepository.GetInstance().GetVoices());
         }
 
 
@@ -504,7 +504,7 @@ namespace DialectMaker
                 foreach (JobInfo job in result)
                 {
                     // StateText holds the display text for the Status code. The details dialog passes
-                    // it on as JobCode, so it must be set before any job reaches the list.
+                    // it on as JobStateText, so it must be set before any job reaches the list.
                     job.StateText = GetStateText(job.Status);
 
                     if (job.State != JobState.Finished)
@@ -727,9 +727,9 @@ namespace DialectMaker
         }
 
 
-        private void BeginReload()
+        private void BeginSubmit()
         {
-            ReloadData();
+            SubmitOrStop();
         }
 
 
@@ -948,7 +948,7 @@ namespace DialectMaker
 
         private void menuItemFeature2_Click(object sender, EventArgs e)
         {
-            ShowExtraFunction();
+            ShowAudioEditor();
         }
 
 
@@ -984,7 +984,7 @@ namespace DialectMaker
                 return;
             }
 
-            BeginReload();
+            BeginSubmit();
         }
 
 
@@ -1046,7 +1046,7 @@ namespace DialectMaker
 
         private void toolButtonTools_Click(object sender, EventArgs e)
         {
-            ShowExtraFunction();
+            ShowAudioEditor();
         }
 
 
@@ -1083,7 +1083,7 @@ namespace DialectMaker
             string title = jobs[index].Code;
             // A null result means no audio file is available for this title, and the editor is not
             // opened.
-            string audioPath = await ReadTextAsync(title);
+            string audioPath = await DownloadAudio(title);
 
             if (audioPath == null)
             {
@@ -1192,7 +1192,7 @@ namespace DialectMaker
             FormJobDetails details = new FormJobDetails();
             details.CurrentJob = job;
             details.JobTitle = job.Code;
-            details.JobCode = job.StateText;
+            details.JobStateText = job.StateText;
             details.ShowDialog();
         }
 

@@ -47,52 +47,46 @@ namespace DialectMaker
             this.labelUserName.Text = info.Name;
             this.labelNameLabel.Text = info.RealName;
             this.labelOrgLabel.Text = info.Phone;
-            int languageIndex = AppState.Instance.GetMemberVersion();
-            // When the current language maps to the default value AppState.LevelFree, the list holds only
-            // that one entry and is locked, so the user cannot switch away from it.
-            if (JobService.GetInstance().GetLevel(languageIndex) == AppState.LevelFree)
+            int memberVersion = AppState.Instance.GetMemberVersion();
+            // When the chosen member version gives the free level, the list holds only that one
+            // entry and is locked, so the user cannot switch away from it.
+            if (JobService.GetInstance().GetLevel(memberVersion) == AppState.LevelFree)
             {
-                string s2 = AppState.Instance.Localize(StringPool.GetString237());
-                this.button4.Text = s2;
+                this.button4.Text = AppState.Instance.Localize(StringPool.GetString237());
                 this.comboBoxUserVersion.Items.Clear();
-                int defaultIndex = AppState.LevelFree;
-                string text = AppState.Instance.GetLevelName(defaultIndex);
-                this.comboBoxUserVersion.Items.Add(text);
+                this.comboBoxUserVersion.Items.Add(AppState.Instance.GetLevelName(AppState.LevelFree));
                 this.comboBoxUserVersion.SelectedIndex = 0;
                 this.comboBoxUserVersion.Enabled = false;
             }
             else
             {
-                string s3 = AppState.Instance.Localize(StringPool.GetString239());
-                this.button4.Text = s3;
-                List<MemberEntry> langInfoList = JobService.GetInstance().GetLicences();
-                MemberEntry langInfoFromIndex = JobService.GetInstance().FindLicence(languageIndex);
-                int num = -1;
+                this.button4.Text = AppState.Instance.Localize(StringPool.GetString239());
+                List<MemberEntry> licences = JobService.GetInstance().GetLicences();
+                MemberEntry currentLicence = JobService.GetInstance().FindLicence(memberVersion);
+                int currentIndex = -1;
                 this.comboBoxUserVersion.Items.Clear();
-                for (int i = 0; i < langInfoList.Count; i++)
+                for (int i = 0; i < licences.Count; i++)
                 {
-                    MemberEntry entry = langInfoList[i];
-                    int id = entry.Id;
-                    int langIndex = AppState.Instance.GetProductLevel(id);
-                    string langText = AppState.Instance.GetLevelName(langIndex);
-                    int? currentId = langInfoFromIndex?.Id;
+                    MemberEntry entry = licences[i];
+                    int level = AppState.Instance.GetProductLevel(entry.Id);
+                    string levelName = AppState.Instance.GetLevelName(level);
+                    int? currentId = currentLicence?.Id;
                     // currentId is null when FindLicence returns no entry, and an int compared with a
                     // null int? is never equal, so no row is marked current.
                     if (entry.Id == currentId)
                     {
-                        num = i;
+                        currentIndex = i;
                     }
-                    this.comboBoxUserVersion.Items.Add(langText);
+                    this.comboBoxUserVersion.Items.Add(levelName);
                 }
-                // num stays -1 when no entry matches the current language; -1 passes this check
-                // and clears the selection, leaving the list with nothing chosen.
-                if (num < this.comboBoxUserVersion.Items.Count)
+                // currentIndex stays -1 when no entry matches the chosen member version; -1 passes
+                // this check and clears the selection, leaving the list with nothing chosen.
+                if (currentIndex < this.comboBoxUserVersion.Items.Count)
                 {
-                    this.comboBoxUserVersion.SelectedIndex = num;
+                    this.comboBoxUserVersion.SelectedIndex = currentIndex;
                 }
             }
-            string langText2 = JobService.GetInstance().GetExpiryText(languageIndex);
-            this.labelOrgType.Text = langText2;
+            this.labelOrgType.Text = JobService.GetInstance().GetExpiryText(memberVersion);
         }
 
         public FormMemberInfoLORMETOR()
@@ -104,15 +98,13 @@ namespace DialectMaker
         {
             // The link label's click is wired to this same handler, so both controls run this
             // operation.
-            bool opResult = await JobRepository.GetInstance().Logout();
-            if (opResult)
+            if (await JobRepository.GetInstance().Logout())
             {
                 base.Close();
             }
             else
             {
-                string value = AppState.Instance.Localize(StringPool.GetString556());
-                AppState.Instance.ShowMessage(value);
+                AppState.Instance.ShowMessage(AppState.Instance.Localize(StringPool.GetString556()));
             }
         }
 
@@ -127,8 +119,8 @@ namespace DialectMaker
             {
                 upgrade.ShowDialog();
             }
-            // Runs after the modal dialog closes so the details and language list reflect any
-            // upgrade.
+            // Runs after the modal dialog closes so the details and member version list reflect
+            // any upgrade.
             this.LoadMemberInfo();
         }
 
@@ -142,11 +134,10 @@ namespace DialectMaker
                 // same list, in the same order, as when LoadMemberInfo filled the combo.
                 if (selectedIndex < entries.Count)
                 {
-                    int num = entries[selectedIndex].Id;
+                    int memberVersion = entries[selectedIndex].Id;
                     // Applied as soon as the selection changes, before the dialog is confirmed.
-                    AppState.Instance.SetMemberVersion(num);
-                    string languageInfoText = JobService.GetInstance().GetExpiryText(num);
-                    this.labelOrgType.Text = languageInfoText;
+                    AppState.Instance.SetMemberVersion(memberVersion);
+                    this.labelOrgType.Text = JobService.GetInstance().GetExpiryText(memberVersion);
                 }
             }
         }

@@ -17,12 +17,12 @@ namespace DialectMaker
 
         private void FormMemberLogin_Load(object sender, EventArgs e)
         {
-            SetFieldStatus();
+            ApplyDpiScale();
         }
         /// <summary>
         /// The logo comes from imageList1, imageList2 or imageList3 by the screen's scale.
         /// </summary>
-        private void SetFieldStatus()
+        private void ApplyDpiScale()
         {
             int scale = AppState.DpiScale(this);
             ImageList images = scale == 1 ? imageList1 : scale == 2 ? imageList2 : imageList3;
@@ -61,10 +61,9 @@ namespace DialectMaker
             }
             else
             {
-                LoginMember loginmember = new LoginMember();
                 // The window stays open when login fails, keeping the entered values for another
                 // try.
-                if (await loginmember.Login(this.lblUsername.Text.Trim(), this.lblPassword.Text.Trim()))
+                if (await new LoginMember().Login(this.lblUsername.Text.Trim(), this.lblPassword.Text.Trim()))
                 {
                     base.Close();
                 }
@@ -73,7 +72,7 @@ namespace DialectMaker
 
         private void FormMemberLogin_DpiChanged(object sender, DpiChangedEventArgs e)
         {
-            SetFieldStatus();
+            ApplyDpiScale();
         }
 
         private void LinkLabelMobileLogin_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -170,8 +169,7 @@ namespace DialectMaker
             }
             else
             {
-                bool status = await new MemberRegister().Register(lblMobileTel.Text.Trim(), lblMobileCode.Text.Trim());
-                if (status)
+                if (await new MemberRegister().Register(lblMobileTel.Text.Trim(), lblMobileCode.Text.Trim()))
                 {
                     // After a successful registration the first tab is shown so the user can sign
                     // in there.

@@ -22,10 +22,8 @@ public partial class FormSettings : Form
         /// </summary>
         private void SaveSettings()
         {
-            bool checkedAutoDetect = this.checkBox_AutoDetectExeOnOpen.Checked;
-            AppState.Instance.SetAutoDetect(checkedAutoDetect);
-            bool checkedAutoFlowMode = this.checkBox_AutoFlowMode.Checked;
-            AppState.Instance.SetAutoFlow(checkedAutoFlowMode);
+            AppState.Instance.SetAutoDetect(this.checkBox_AutoDetectExeOnOpen.Checked);
+            AppState.Instance.SetAutoFlow(this.checkBox_AutoFlowMode.Checked);
         }
 
         public FormSettings()

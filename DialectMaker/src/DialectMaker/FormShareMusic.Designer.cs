@@ -33,7 +33,7 @@ partial class FormShareMusic
             resources.ApplyResources(this.button_Copy, StringPool.GetString545());
             this.button_Copy.Name = StringPool.GetString545();
             this.button_Copy.UseVisualStyleBackColor = true;
-            this.button_Copy.Click += new System.EventHandler(this.FormShareMusic_Load_1);
+            this.button_Copy.Click += new System.EventHandler(this.button_Copy_Click);
             // 
             // label1
             // 

@@ -15,13 +15,11 @@ public partial class FormShareMusic : Form
 
         private void ShowShareText()
         {
-            string str = ShareCode;
-            int index_end = 11;
-            string encodePass = AppState.Instance.GetSharePass(str, index_end);
-            // The localized template's marker text is turned into line breaks before the encoded
-            // code fills {0}.
-            string text = string.Format(AppState.Instance.Localize(StringPool.GetString542()).Replace(StringPool.GetString543(), Environment.NewLine), encodePass);
-            this.txtContent.Text = text;
+            int passLength = 11;
+            string sharePass = AppState.Instance.GetSharePass(ShareCode, passLength);
+            // The localized template's marker text is turned into line breaks before the share
+            // pass fills {0}.
+            this.txtContent.Text = string.Format(AppState.Instance.Localize(StringPool.GetString542()).Replace(StringPool.GetString543(), Environment.NewLine), sharePass);
         }
 
         /// <summary>
@@ -35,9 +33,9 @@ public partial class FormShareMusic : Form
         }
 
         /// <summary>
-        /// Wired to the copy button, not to Load; it copies the whole text box to the clipboard.
+        /// Copies the whole text box to the clipboard.
         /// </summary>
-        private void FormShareMusic_Load_1(object sender, EventArgs e)
+        private void button_Copy_Click(object sender, EventArgs e)
         {
             this.txtContent.SelectAll();
             this.txtContent.Copy();

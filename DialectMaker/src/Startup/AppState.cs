@@ -65,22 +65,12 @@ namespace Startup
             get { return instance; }
         }
 
-        public static AppState GetInstance()
-        {
-            return instance;
-        }
-
         /// <summary>
         /// The UI text under the key.
         /// </summary>
         public string Localize(string key)
         {
             return ResourceGTWinFormStrings_Common.ResourceManager.GetString(key, ResourceGTWinFormStrings_Common.Culture);
-        }
-
-        public string GetFormattedString(string key)
-        {
-            return Localize(key);
         }
 
         /// <summary>
