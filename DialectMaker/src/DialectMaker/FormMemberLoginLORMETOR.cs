@@ -9,7 +9,7 @@ namespace DialectMaker
     {
         private const int CountdownSeconds = 60;
 
-        private int countdown = 60;
+        private int countdown = CountdownSeconds;
         public FormMemberLoginLORMETOR()
         {
             InitializeComponent();
